@@ -44,9 +44,9 @@ namespace App
 
             //ファンクション初期化
             this.InitFuncButton();
-            this.InitFuncButton(FuncButton.F1, Add, false);
-            this.InitFuncButton(FuncButton.F2, Delete, false);
-            this.InitFuncButton(FuncButton.F3, Save, false);
+            this.InitFuncButton(FuncButton.F01, Add, false);
+            this.InitFuncButton(FuncButton.F02, Delete, false);
+            this.InitFuncButton(FuncButton.F03, Save, false);
             this.InitFuncButton(FuncButton.F12, Terminate, false);
 
             //Gridの初期化

@@ -50,9 +50,9 @@ namespace App
             // ファンクションキーの設定
             InitFuncButton();
 
-            InitFuncButton(FuncButton.F1, Add, false);      // 追加
-            InitFuncButton(FuncButton.F2, Delete, false);   // 削除
-            InitFuncButton(FuncButton.F3, Save, false);     // 保存
+            InitFuncButton(FuncButton.F01, Add, false);      // 追加
+            InitFuncButton(FuncButton.F02, Delete, false);   // 削除
+            InitFuncButton(FuncButton.F03, Save, false);     // 保存
             // Closing returns Cancel and leaves NameAddress as it was.
             InitFuncButton(FuncButton.F12, Terminate, false);       // 閉じる
 

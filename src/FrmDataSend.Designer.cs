@@ -1,6 +1,5 @@
 namespace App
 {
-  using Evrino.Client.Controls;
 
   partial class FrmDataSend
   {
@@ -35,34 +34,34 @@ namespace App
       System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
       System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
       System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-      this.dgvData = new Evrino.Client.Controls.DataGridViewEx();
+      this.dgvData = new DataGridViewEx();
       this.pnlSearch = new System.Windows.Forms.Panel();
-      this.pnlSendSt = new Evrino.Client.Controls.PanelEx();
+      this.pnlSendSt = new PanelEx();
       this.rdoSend01 = new System.Windows.Forms.RadioButton();
       this.rdoSend00 = new System.Windows.Forms.RadioButton();
-      this.cmbLine = new Evrino.Client.Controls.ComboBoxEx();
-      this.cmbProc = new Evrino.Client.Controls.ComboBoxEx();
-      this.lblLine = new Evrino.Client.Controls.LabelEx();
-      this.lblProc = new Evrino.Client.Controls.LabelEx();
+      this.cmbLine = new ComboBoxEx();
+      this.cmbProc = new ComboBoxEx();
+      this.lblLine = new LabelEx();
+      this.lblProc = new LabelEx();
       this.dtpDate02 = new System.Windows.Forms.DateTimePicker();
       this.dtpDate01 = new System.Windows.Forms.DateTimePicker();
-      this.lblFromTo = new Evrino.Client.Controls.LabelEx();
-      this.btnF01 = new Evrino.Client.Controls.ButtonEx();
-      this.lblSendSt = new Evrino.Client.Controls.LabelEx();
-      this.lblWorkTm = new Evrino.Client.Controls.LabelEx();
-      this.btnF02 = new Evrino.Client.Controls.ButtonEx();
-      this.btnF12 = new Evrino.Client.Controls.ButtonEx();
-      this.lblLogMemo = new Evrino.Client.Controls.LabelEx();
+      this.lblFromTo = new LabelEx();
+      this.btnF01 = new ButtonEx();
+      this.lblSendSt = new LabelEx();
+      this.lblWorkTm = new LabelEx();
+      this.btnF02 = new ButtonEx();
+      this.btnF12 = new ButtonEx();
+      this.lblLogMemo = new LabelEx();
       this.pctBar04 = new System.Windows.Forms.PictureBox();
       this.pctBar03 = new System.Windows.Forms.PictureBox();
-      this.lblSystemCaption = new Evrino.Client.Controls.LabelEx();
-      this.dgvLogs = new Evrino.Client.Controls.DataGridViewEx();
+      this.lblSystemCaption = new LabelEx();
+      this.dgvLogs = new DataGridViewEx();
       this.colCreated = new System.Windows.Forms.DataGridViewTextBoxColumn();
       this.colLogKbnNm = new System.Windows.Forms.DataGridViewTextBoxColumn();
       this.colDetail = new System.Windows.Forms.DataGridViewTextBoxColumn();
       this.colLogKbn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-      this.btnF03 = new Evrino.Client.Controls.ButtonEx();
-      this.btnF04 = new Evrino.Client.Controls.ButtonEx();
+      this.btnF03 = new ButtonEx();
+      this.btnF04 = new ButtonEx();
       this.colSelect = new System.Windows.Forms.DataGridViewCheckBoxColumn();
       this.colShipNm = new System.Windows.Forms.DataGridViewTextBoxColumn();
       this.colSendCnt = new System.Windows.Forms.DataGridViewTextBoxColumn();

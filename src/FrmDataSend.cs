@@ -9,7 +9,6 @@ namespace App
   using System.Threading;
   using System.Threading.Tasks;
   using System.Windows.Forms;
-  using Evrino.Core;
 
   /// <summary>
   /// 配送会社出荷報告
@@ -36,16 +35,16 @@ namespace App
       this.InitFuncButton();
 
       // F1 検索ボタンイベント
-      this.InitFuncButton(FuncButton.F1, new FuncButtonEventDelegate(this.Search), false);
+      this.InitFuncButton(FuncButton.F01, new FuncButtonEventDelegate(this.Search), false);
 
       // F2 送信ボタンイベント
-      this.InitFuncButton(FuncButton.F2, new FuncButtonEventDelegate(this.Send), false);
+      this.InitFuncButton(FuncButton.F02, new FuncButtonEventDelegate(this.Send), false);
 
       // F3 詳細ボタンイベント
-      this.InitFuncButton(FuncButton.F3, new FuncButtonEventDelegate(this.Detail), false);
+      this.InitFuncButton(FuncButton.F03, new FuncButtonEventDelegate(this.Detail), false);
 
       // F4 エクスポートボタンイベント
-      this.InitFuncButton(FuncButton.F4, new FuncButtonEventDelegate(this.Export), false);
+      this.InitFuncButton(FuncButton.F04, new FuncButtonEventDelegate(this.Export), false);
 
       // F12 戻るボタンイベント
       this.InitFuncButton(FuncButton.F12, new FuncButtonEventDelegate(this.Unload), false);
@@ -56,9 +55,9 @@ namespace App
       this.dtpDate02.Value = DateTime.Now;
 
       // **********
-      this.cmbProc.SetData(ComboDiv.CmbProc_Valid, null, true);
+      this.cmbProc.SetData(ComboDiv.Proc, null, true);
       // The line list depends on the selected process, so it is loaded after the process list.
-      this.cmbLine.SetData(ComboDiv.CmbLine, this.cmbProc.SelectedValue, true);
+      this.cmbLine.SetData(ComboDiv.Line, this.cmbProc.SelectedValue, true);
 
       // DataGridViewの初期化
       this.dgvData.InitialGridView(this);
@@ -125,7 +124,7 @@ namespace App
         // within that process.
         if (((Control)sender).Name == this.cmbProc.Name)
         {
-          this.cmbLine.SetData(ComboDiv.CmbLine, this.cmbProc.SelectedValue, true);
+          this.cmbLine.SetData(ComboDiv.Line, this.cmbProc.SelectedValue, true);
         }
 
         this.Search();

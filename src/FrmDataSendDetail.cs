@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Evrino.Core;
 
 namespace App
 {
@@ -100,10 +99,10 @@ namespace App
             dtpDate02.Value = DateTime.Now;
 
             // 工程コンボボックスに値をセットする
-            cmbProc.SetData(ComboDiv.Procs);
+            cmbProc.SetData(ComboDiv.Proc);
 
             // ラインコンボボックスに値をセットする
-            cmbLine.SetData(ComboDiv.Lines, cmbProc.SelectedValue);
+            cmbLine.SetData(ComboDiv.Line, cmbProc.SelectedValue);
 
             // グリッドビュー初期化
             dgvData.InitialGridView(this);
@@ -166,7 +165,7 @@ namespace App
                 // 工程
                 if ((sender as Control).Name == cmbProc.Name && cmbProc.SelectedValue != null)
                 {
-                    cmbLine.SetData(ComboDiv.Lines, cmbProc.SelectedValue);
+                    cmbLine.SetData(ComboDiv.Line, cmbProc.SelectedValue);
                 }
 
                 Search();

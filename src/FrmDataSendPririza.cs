@@ -8,10 +8,6 @@ using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Evrino.Core;
-using Evrino.Client.UX;
-using Evrino.WebAPI.Models;
-using App.Models;
 
 namespace App {
     public class FrmDataSendPririza : FrmInheritClient {
@@ -81,10 +77,10 @@ namespace App {
 
         protected override void LoadingInitialize() {
             InitFuncButton();
-            InitFuncButton(FuncButton.F1, Search);
-            InitFuncButton(FuncButton.F2, Send);
-            InitFuncButton(FuncButton.F3, Detail);
-            InitFuncButton(FuncButton.F4, Export);
+            InitFuncButton(FuncButton.F01, Search);
+            InitFuncButton(FuncButton.F02, Send);
+            InitFuncButton(FuncButton.F03, Detail);
+            InitFuncButton(FuncButton.F04, Export);
             InitFuncButton(FuncButton.F12, base.Unload);
 
             pnlHeader.BackColor = Color.Aquamarine;
@@ -94,7 +90,7 @@ namespace App {
             dtpDate02.Value = DateTime.Now;
 
             //検索条件ComboBox
-            cmbProc.SetData(ComboDiv.Process, null, true, false);
+            cmbProc.SetData(ComboDiv.Proc, null, true, false);
             // The line list is filtered by the selected process, so it is loaded after cmbProc.
             cmbLine.SetData(ComboDiv.Line, cmbProc.SelectedValue, true, false);
 
@@ -367,7 +363,7 @@ namespace App {
                     );
 
                     Search();
-                    Notice(LogKbn.Error, frm.Ex?.Message);
+                    Notice((int)LogKbn.Error, frm.Ex?.Message);
                     return;
                 }
                 Search();

@@ -47,7 +47,7 @@ namespace App
             }
             catch (Exception ex)
             {
-                Logger.Output(LogType.ERROR, ex);
+                Logger.Output(LogKbn.Error, ex);
             }
         }
         #endregion

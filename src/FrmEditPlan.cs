@@ -3,9 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using App.Models;
-using Belvirel.Evrino.Shared;
-using Belvirel.Evrino.Shared.Constants;
 
 namespace App
 {
@@ -38,13 +35,13 @@ namespace App
         protected override void LoadingInitialize()
         {
             this.InitFuncButton();                                            // 対象画面コントロールのファンクションボタン値を初期化
-            this.InitFuncButton(AppConst.FuncButton.Button01, new FuncButtonEventDelegate(this.Save), false);                      // F01ボタン：保存
-            this.InitFuncButton(AppConst.FuncButton.Button02, new FuncButtonEventDelegate(this.SearchOrderNo), false);
-            this.InitFuncButton(AppConst.FuncButton.Button03, new FuncButtonEventDelegate(this.CaseInfoEdit), false);
-            this.InitFuncButton(AppConst.FuncButton.Button12, new FuncButtonEventDelegate(this.Unload), false);              // F12ボタン：戻る
+            this.InitFuncButton(FuncButton.F01, new FuncButtonEventDelegate(this.Save), false);                      // F01ボタン：保存
+            this.InitFuncButton(FuncButton.F02, new FuncButtonEventDelegate(this.SearchOrderNo), false);
+            this.InitFuncButton(FuncButton.F03, new FuncButtonEventDelegate(this.CaseInfoEdit), false);
+            this.InitFuncButton(FuncButton.F12, new FuncButtonEventDelegate(this.Unload), false);              // F12ボタン：戻る
 
             // コンボボックスを初期化する
-            cmbDelvTimeDv.SetData(AppConst.ComboDiv.DELV_TIME_DV, null, false, false);
+            cmbDelvTimeDv.SetData(ComboDiv.DELV_TIME_DV, null, false, false);
 
             // All four carrier buttons share one handler, which fires for both the button being
             // unchecked and the one being checked; DispEnabledItem reads the current state each

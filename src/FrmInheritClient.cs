@@ -3,7 +3,6 @@ using System.Text;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
-using Evrino.Core.Enum;
 using System.ComponentModel;
 
 namespace App

@@ -191,7 +191,7 @@ namespace App
             Session.GetInstance.GetSystemData(true);
 
             // ログ出力
-            Database.GetInstance.PutLog(LogKind.Computer, $"管理PCを起動しました。");
+            Database.GetInstance.PutLog(LogKbn.Info, $"管理PCを起動しました。");
         }
 
         /// <summary>起動状況を表示する</summary>

@@ -34,8 +34,8 @@ namespace App
         {
             // ファンクションボタン初期化
             InitFuncButton();
-            InitFuncButton(FuncButton.F1, Search, false);
-            InitFuncButton(FuncButton.F2, RecvPlan, false);
+            InitFuncButton(FuncButton.F01, Search, false);
+            InitFuncButton(FuncButton.F02, RecvPlan, false);
             InitFuncButton(FuncButton.F12, Unload);
 
             // 抽出条件に当日をセット
@@ -119,7 +119,7 @@ namespace App
             {
                 // This runs on every cell paint, so errors are only logged here, which avoids a
                 // message for each repaint.
-                Logger.Output(LogType.Error, ex);
+                Logger.Output(LogKbn.Error, ex);
             }
         }
         /// <summary>
@@ -253,7 +253,7 @@ namespace App
             try
             {
                 // 取込開始ログ設定
-                Database.GetInstance.PutLog(LogKbn.Information, string.Format("{0}取込開始({1})",
+                Database.GetInstance.PutLog(LogKbn.Info, string.Format("{0}取込開始({1})",
                           EnumAttribute.GetAttr(fileDv), Path.GetFileName(path)), null, 20);
 
                 // 取込中画面表示
@@ -277,7 +277,7 @@ namespace App
                 {
                     // RecvResult is read only after the dialog has closed, when the import has
                     // finished.
-                    result = LogKbn.Information; // 正常終了
+                    result = LogKbn.Info; // 正常終了
                 }
                 else
                 {
@@ -291,7 +291,7 @@ namespace App
                 Search();
 
                 // メッセージ表示
-                Notice(result, Database.GetInstance.Message);
+                Notice((int)result, Database.GetInstance.Message);
             }
             finally
             {

@@ -1,4 +1,3 @@
-using Evrino.Client.Dialog;
 using System;
 using System.Data;
 using System.Collections.Generic;
@@ -18,6 +17,11 @@ namespace App
         /// 出荷会社
         /// </summary>
         private string ShipCo { get; set; } = null;
+
+        /// <summary>
+        /// 最終読込日時
+        /// </summary>
+        private DateTime LastUpdate { get; set; } = DateTime.Now;
 
         private LabelEx lblSystemCaption;
         private DataGridViewEx dgvData;

@@ -247,7 +247,7 @@ namespace App
                         {
                             line = "全て";
                         }
-                        Database.GetInstance.PutLog(LogId.INDEX0, string.Format("出荷日変更／工程区分：{0}／ライン：{1}／変更後出荷日：{2}",
+                        Database.GetInstance.PutLog(LogKbn.Info, string.Format("出荷日変更／工程区分：{0}／ライン：{1}／変更後出荷日：{2}",
                             proc, line, string.Format("{0:yyyy/MM/dd}", inputForm.SelectDate)));
                         Notice("MSG_I_00101",
                             string.Format("{0:MM/dd}", inputForm.SelectDate), proc, line);
@@ -319,7 +319,7 @@ namespace App
                         }
                         // The log keeps both the carrier names and the raw ShipCo string, so the
                         // code positions can still be read.
-                        Database.GetInstance.PutLog(LogId.INDEX0, string.Format("配送会社変更／工程区分：{0}／ライン：{1}／配送会社：{2}({3})",
+                        Database.GetInstance.PutLog(LogKbn.Info, string.Format("配送会社変更／工程区分：{0}／ライン：{1}／配送会社：{2}({3})",
                             proc, line, shipListConfig, ShipCo));
                     }
                 }
@@ -540,7 +540,7 @@ namespace App
             try
             {
                 System.Windows.Forms.Button iBtnAction = (System.Windows.Forms.Button)sender;
-                Logger.Output(LogId.INDEX0, string.Format("<{0}>{1} Click({2})", this.Name, iBtnAction.Name, iBtnAction.Text.Trim()));
+                Logger.Output(LogKbn.Info, string.Format("<{0}>{1} Click({2})", this.Name, iBtnAction.Name, iBtnAction.Text.Trim()));
                 // 選択したメニュー部品名からメニュー番号を取得する
                 txtMenuNo.Text = iBtnAction.Tag.ToString();
                 // 個別のメニュー操作メソッドを実行する
@@ -555,6 +555,48 @@ namespace App
             }
         }
         #endregion
+
+        /// <summary>
+        /// 個別メニューボタンを部品名で取得する（無い場合はnull）
+        /// </summary>
+        /// <param name="name">個別メニュー部品名</param>
+        private ButtonEx FindButton(string name)
+        {
+            return MenuButtonMap.TryGetValue(name, out ButtonEx button) ? button : null;
+        }
+
+        /// <summary>
+        /// システムパスワード（SYS_PASSWORD）を尋ねる
+        /// </summary>
+        /// <returns>true:一致 false:不一致またはキャンセル</returns>
+        private bool Auth()
+        {
+            using (var frm = new Form())
+            using (var txtPwd = new TextBoxEx { PasswordChar = '*', Location = new System.Drawing.Point(16, 40), Width = 288 })
+            {
+                var btnOk = new ButtonEx { Text = "OK", DialogResult = DialogResult.OK, Location = new System.Drawing.Point(128, 76) };
+                var btnCancel = new ButtonEx { Text = "キャンセル", DialogResult = DialogResult.Cancel, Location = new System.Drawing.Point(216, 76) };
+                frm.Text = "システムパスワード";
+                frm.ClientSize = new System.Drawing.Size(320, 112);
+                frm.FormBorderStyle = FormBorderStyle.FixedDialog;
+                frm.StartPosition = FormStartPosition.CenterParent;
+                frm.MaximizeBox = false;
+                frm.MinimizeBox = false;
+                frm.Controls.AddRange(new Control[] { new LabelEx { Text = "システムパスワードを入力してください。", Location = new System.Drawing.Point(16, 12), AutoSize = true }, txtPwd, btnOk, btnCancel });
+                frm.AcceptButton = btnOk;
+                frm.CancelButton = btnCancel;
+                if (frm.ShowDialog(this) != DialogResult.OK)
+                {
+                    return false;
+                }
+                if (txtPwd.Text != Session.GetInstance.SystemInfo.SysPassword)
+                {
+                    MsgBox("MSG_W_00106");
+                    return false;
+                }
+                return true;
+            }
+        }
 
         #region オブジェクトに直接配下のButton配列を再帰検索を行いスコープを広げて取得する。
         /// <summary>

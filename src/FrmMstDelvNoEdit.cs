@@ -4,10 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
-using Evrino.Core.Utils;
-using Evrino.Core.Data;
-using Evrino.Core.Forms;
-using Evrino.Core.Extensions;
 
 // システム：Evrino
 // プロジェクト：クライアント
@@ -78,8 +74,8 @@ namespace App
             this.InitFuncButton();
 
             // F1 saves and F12 closes. Both are bound after InitFuncButton resets the buttons.
-            this.InitFuncButton(FuncButton.Button01, this.Save, false);
-            this.InitFuncButton(FuncButton.Button12, this.Terminate, false);
+            this.InitFuncButton(FuncButton.F01, this.Save, false);
+            this.InitFuncButton(FuncButton.F12, this.Terminate, false);
 
             // A positive ShipCdVal opens the form in edit mode and loads the existing sequence.
             // Zero opens it in new mode with the last used number fields hidden.
@@ -346,7 +342,7 @@ namespace App
 
             // 検索条件
             bindParams.Clear();
-            bindParams.Append("p1", DbParameterType.Varchar, seqName + "%");
+            bindParams.Append("p1", DbParameterType.VarChar, seqName + "%");
 
             DataTable dtAutoScanNoInfo = Database.GetInstance.ExecuteGetReader(sb, bindParams, true);
 
@@ -411,7 +407,7 @@ namespace App
             }
             // The sequence being edited is named by the carrier prefix followed by SeqNum, so both
             // properties must be set before the form loads.
-            bindParams.Append("p1", DbParameterType.Varchar, seqName + this.SeqNum.ToString());
+            bindParams.Append("p1", DbParameterType.VarChar, seqName + this.SeqNum.ToString());
 
             // 検索
             DataTable dtAutoScanNoInfo = Database.GetInstance.ExecuteGetReader(sb, bindParams, true);
@@ -523,25 +519,25 @@ namespace App
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmMstDelvNoEdit));
-            this.btnF12 = new Evrino.Core.Forms.ButtonEx();
-            this.btnF01 = new Evrino.Core.Forms.ButtonEx();
-            this.lblTitle = new Evrino.Core.Forms.LabelEx();
-            this.labelEx29 = new Evrino.Core.Forms.LabelEx();
+            this.btnF12 = new ButtonEx();
+            this.btnF01 = new ButtonEx();
+            this.lblTitle = new LabelEx();
+            this.labelEx29 = new LabelEx();
             this.pnlData = new System.Windows.Forms.Panel();
-            this.lblDelvNo1stNote = new Evrino.Core.Forms.LabelEx();
-            this.txtDelvNo1st = new Evrino.Core.Forms.TextBoxEx();
-            this.lblDelvNo1st = new Evrino.Core.Forms.LabelEx();
-            this.pnlShipCd = new Evrino.Core.Forms.PanelEx();
+            this.lblDelvNo1stNote = new LabelEx();
+            this.txtDelvNo1st = new TextBoxEx();
+            this.lblDelvNo1st = new LabelEx();
+            this.pnlShipCd = new PanelEx();
             this.rdoShip04 = new System.Windows.Forms.RadioButton();
             this.rdoShip05 = new System.Windows.Forms.RadioButton();
             this.rdoShip03 = new System.Windows.Forms.RadioButton();
             this.rdoShip02 = new System.Windows.Forms.RadioButton();
             this.rdoShip01 = new System.Windows.Forms.RadioButton();
-            this.lblShipDv = new Evrino.Core.Forms.LabelEx();
-            this.txtDelvNoTo = new Evrino.Core.Forms.TextBoxEx();
-            this.lblDelvNoSep = new Evrino.Core.Forms.LabelEx();
-            this.txtDelvNoFrom = new Evrino.Core.Forms.TextBoxEx();
-            this.lblDelvNo = new Evrino.Core.Forms.LabelEx();
+            this.lblShipDv = new LabelEx();
+            this.txtDelvNoTo = new TextBoxEx();
+            this.lblDelvNoSep = new LabelEx();
+            this.txtDelvNoFrom = new TextBoxEx();
+            this.lblDelvNo = new LabelEx();
             this.pnlData.SuspendLayout();
             this.pnlShipCd.SuspendLayout();
             this.SuspendLayout();
@@ -631,7 +627,7 @@ namespace App
             // txtDelvNo1st
             // 
             this.txtDelvNo1st.Font = new System.Drawing.Font("BIZ UDゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.txtDelvNo1st.InputMode = Evrino.Core.Forms.InputMode.HalfChar;
+            this.txtDelvNo1st.InputMode = InputMode.HalfChar;
             this.txtDelvNo1st.Location = new System.Drawing.Point(128, 101);
             this.txtDelvNo1st.MaxLength = 15;
             this.txtDelvNo1st.Name = "txtDelvNo1st";
@@ -735,7 +731,7 @@ namespace App
             // txtDelvNoTo
             // 
             this.txtDelvNoTo.Font = new System.Drawing.Font("BIZ UDゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.txtDelvNoTo.InputMode = Evrino.Core.Forms.InputMode.HalfChar;
+            this.txtDelvNoTo.InputMode = InputMode.HalfChar;
             this.txtDelvNoTo.Location = new System.Drawing.Point(280, 61);
             this.txtDelvNoTo.MaxLength = 15;
             this.txtDelvNoTo.Name = "txtDelvNoTo";
@@ -755,7 +751,7 @@ namespace App
             // txtDelvNoFrom
             // 
             this.txtDelvNoFrom.Font = new System.Drawing.Font("BIZ UDゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.txtDelvNoFrom.InputMode = Evrino.Core.Forms.InputMode.HalfChar;
+            this.txtDelvNoFrom.InputMode = InputMode.HalfChar;
             this.txtDelvNoFrom.Location = new System.Drawing.Point(128, 61);
             this.txtDelvNoFrom.MaxLength = 15;
             this.txtDelvNoFrom.Name = "txtDelvNoFrom";

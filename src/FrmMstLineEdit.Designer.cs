@@ -1,5 +1,3 @@
-using Evrino.Core;
-using Evrino.WinForm.Libs;
 
 namespace App
 {

@@ -3,15 +3,13 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Evrino.Core;
-using Evrino.WinForm.Libs;
 
 namespace App
 {
     /// <summary>
     /// ラインマスタ登録画面
     /// </summary>
-    public partial class FrmMstLineEdit : Evrino.WinForm.Libs.FrmInheritBase
+    public partial class FrmMstLineEdit : FrmInheritBase
     {
         #region プロパティ
 
@@ -181,7 +179,7 @@ namespace App
 
             // The log is written only after the INSERT or UPDATE has run, and it records the text
             // shown in the controls.
-            Database.GetInstance.PutLog(LogType.None, $"ラインマスタ登録／工程区分：{this.cmbProc.Text}／ラインNo：{this.txtLine.Text}");
+            Database.GetInstance.PutLog(LogKbn.Info, $"ラインマスタ登録／工程区分：{this.cmbProc.Text}／ラインNo：{this.txtLine.Text}");
             // On a modal form, setting DialogResult closes the dialog, and it is reached only
             // after the write and the log.
             this.DialogResult = DialogResult.OK;

@@ -27,10 +27,10 @@ namespace App
             InitFuncButton();
             // All four actions plus exit are bound to function keys here; each handler checks its
             // own preconditions.
-            InitFuncButton(FuncButton.F1, Search, false);
-            InitFuncButton(FuncButton.F2, Append, false);
-            InitFuncButton(FuncButton.F3, Modify, false);
-            InitFuncButton(FuncButton.F4, Delete, false);
+            InitFuncButton(FuncButton.F01, Search, false);
+            InitFuncButton(FuncButton.F02, Append, false);
+            InitFuncButton(FuncButton.F03, Modify, false);
+            InitFuncButton(FuncButton.F04, Delete, false);
             InitFuncButton(FuncButton.F12, Unload, false);
 
             // 一覧初期化
@@ -225,7 +225,7 @@ namespace App
                 Database.GetInstance.Execute(sbQuery, bindParams, true);
 
                 // 操作ログ出力
-                Database.GetInstance.PutLog(LogType.Delete, string.Format(@"工程マスタ削除／工程No：{0}／工程名：{1}", this.dgvData.CurrentRow.Cells[this.colProcNo.Index].Value.ToString(), this.dgvData.CurrentRow.Cells[this.colProcNm.Index].Value.ToString()));
+                Database.GetInstance.PutLog(LogKbn.Info, string.Format(@"工程マスタ削除／工程No：{0}／工程名：{1}", this.dgvData.CurrentRow.Cells[this.colProcNo.Index].Value.ToString(), this.dgvData.CurrentRow.Cells[this.colProcNm.Index].Value.ToString()));
 
                 // コミット
                 Database.GetInstance.Commit();

@@ -135,7 +135,7 @@ namespace App
                 BindParam.Append("pz", DbParameterType.VarChar, ProcNm);
 
                 Database.GetInstance.Execute(sb, BindParam);
-                Database.GetInstance.PutLog(EntLogType.Normal, string.Format("工程マスタ登録／工程No：{0}／工程名：{1}", this.txtProcNo.Text, this.txtProcNm.Text));
+                Database.GetInstance.PutLog(LogKbn.Info, string.Format("工程マスタ登録／工程No：{0}／工程名：{1}", this.txtProcNo.Text, this.txtProcNm.Text));
             }
             else
             {
@@ -156,7 +156,7 @@ namespace App
                 BindParam.Append("pa", DbParameterType.Int, ProcNo.ToString());
 
                 Database.GetInstance.Execute(sb, BindParam);
-                Database.GetInstance.PutLog(EntLogType.Normal, string.Format("工程マスタ編集／工程No：{0}／工程名：{1}", this.txtProcNo.Text, this.txtProcNm.Text));
+                Database.GetInstance.PutLog(LogKbn.Info, string.Format("工程マスタ編集／工程No：{0}／工程名：{1}", this.txtProcNo.Text, this.txtProcNm.Text));
             }
             this.DialogResult = DialogResult.OK;
         }

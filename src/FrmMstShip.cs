@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using Evrino.Core;
 
 namespace App
 {
@@ -218,7 +217,7 @@ namespace App
 
                 // The log is written before the commit, so if logging fails the delete is rolled
                 // back as well.
-                Database.GetInstance.PutLog(LogLevel.Debug, $"配送会社マスタ削除／配送会社コード：{dgvData.CurrentRow.Cells[colShipCd.Index].Value}");
+                Database.GetInstance.PutLog(LogKbn.Debug, $"配送会社マスタ削除／配送会社コード：{dgvData.CurrentRow.Cells[colShipCd.Index].Value}");
                 #endregion
 
                 // Commit before searching again so the reloaded grid no longer lists the deleted

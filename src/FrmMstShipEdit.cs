@@ -43,7 +43,7 @@ namespace App
             InitFuncButton();
 
             // ファンクションボタンのイベント設定
-            InitFuncButton(FuncButton.F1, Save, false);
+            InitFuncButton(FuncButton.F01, Save, false);
             InitFuncButton(FuncButton.F12, Terminate, false);
 
             // 画面設定

@@ -33,23 +33,23 @@ namespace App
             // The carrier order here (F1 Yamato through F5 Seino delivery) must match the btnF01
             // to btnF05 captions in each group box of the designer.
             base.InitFuncButton(
-                FuncButton.F1,
+                FuncButton.F01,
                 new FuncButtonEventDelegate(this.RecvYamato),
                 false);
             base.InitFuncButton(
-                FuncButton.F2,
+                FuncButton.F02,
                 new FuncButtonEventDelegate(this.RecvJp),
                 false);
             base.InitFuncButton(
-                FuncButton.F3,
+                FuncButton.F03,
                 new FuncButtonEventDelegate(this.RecvSbs),
                 false);
             base.InitFuncButton(
-                FuncButton.F4,
+                FuncButton.F04,
                 new FuncButtonEventDelegate(this.RecvSeinoIp),
                 false);
             base.InitFuncButton(
-                FuncButton.F5,
+                FuncButton.F05,
                 new FuncButtonEventDelegate(this.RecvSeinoTk),
                 false);
             base.InitFuncButton(

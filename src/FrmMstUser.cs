@@ -27,13 +27,13 @@ namespace App
             base.InitFuncButton();
 
             // 処理を割り当てます。
-            base.InitFuncButton(FuncButton.F1, new FuncButtonEventDelegate(this.Search), false);
+            base.InitFuncButton(FuncButton.F01, new FuncButtonEventDelegate(this.Search), false);
             // Add, edit and password change all open the same edit dialog. They differ only in the
             // UserId and PasswordChange values set before it is shown.
-            base.InitFuncButton(FuncButton.F2, new FuncButtonEventDelegate(this.Append), false);
-            base.InitFuncButton(FuncButton.F3, new FuncButtonEventDelegate(this.Modify), false);
-            base.InitFuncButton(FuncButton.F4, new FuncButtonEventDelegate(this.Delete), false);
-            base.InitFuncButton(FuncButton.F5, new FuncButtonEventDelegate(this.PasswordChange), false);
+            base.InitFuncButton(FuncButton.F02, new FuncButtonEventDelegate(this.Append), false);
+            base.InitFuncButton(FuncButton.F03, new FuncButtonEventDelegate(this.Modify), false);
+            base.InitFuncButton(FuncButton.F04, new FuncButtonEventDelegate(this.Delete), false);
+            base.InitFuncButton(FuncButton.F05, new FuncButtonEventDelegate(this.PasswordChange), false);
             // F12 leaves through Terminate, which returns to the previous screen recorded in the
             // transition history.
             base.InitFuncButton(FuncButton.F12, new FuncButtonEventDelegate(this.Unload), false);

@@ -174,7 +174,7 @@ namespace App
 
                 Database.GetInstance.Execute(mySql, myPr, true);
                 // ログ登録
-                Database.GetInstance.PutLog(Log.LogKbn.分析ユーザ追加, String.Format("ユーザマスタ登録／ユーザID：{0}／ユーザ名：{1}／ユーザ種別：{2}",
+                Database.GetInstance.PutLog(LogKbn.Info, String.Format("ユーザマスタ登録／ユーザID：{0}／ユーザ名：{1}／ユーザ種別：{2}",
                                                                                        txtUserId.Text, txtUserNm.Text, UserDv.GetUserDvNm(Util.GetInt(pnlAdmin.GetValue()))));
             }
             else
@@ -199,7 +199,7 @@ namespace App
                     Database.GetInstance.Execute(mySql, myPr, true);
 
                     // ログ登録
-                    Database.GetInstance.PutLog(Log.LogKbn.分析ユーザ追加, String.Format("ユーザマスタ更新／ユーザID：{0}／パスワード変更",
+                    Database.GetInstance.PutLog(LogKbn.Info, String.Format("ユーザマスタ更新／ユーザID：{0}／パスワード変更",
                                                                                            UserId));
                 }
                 else
@@ -220,7 +220,7 @@ namespace App
                     Database.GetInstance.Execute(mySql, myPr, true);
 
                     // ログ登録
-                    Database.GetInstance.PutLog(Log.LogKbn.分析ユーザ追加, String.Format("ユーザマスタ更新／ユーザID：{0}／ユーザ名：{1}／ユーザ種別：{2}",
+                    Database.GetInstance.PutLog(LogKbn.Info, String.Format("ユーザマスタ更新／ユーザID：{0}／ユーザ名：{1}／ユーザ種別：{2}",
                                                                                            UserId, txtUserNm.Text, UserDv.GetUserDvNm(Util.GetInt(pnlAdmin.GetValue()))));
                 }
             }

@@ -37,7 +37,7 @@ namespace App
             }
 
             this.InitFuncButton();
-            this.InitFuncButton(FuncButton.F1, new FuncButtonEventDelegate(this.Ok), false);
+            this.InitFuncButton(FuncButton.F01, new FuncButtonEventDelegate(this.Ok), false);
             this.InitFuncButton(FuncButton.F12, new FuncButtonEventDelegate(this.Terminate), false);
             // Fields and the message label are cleared on load because the designer leaves lblMsg
             // holding a sample error text.

@@ -82,7 +82,7 @@ namespace App
             BindParam.Append("pz", DbParameterType.VarChar, ProcNm);
 
             Database.GetInstance.Execute(sb, BindParam);
-            Database.GetInstance.PutLog(EntLogType.Normal, string.Format("パスワード初期化／ユーザID：{0}", UserId));
+            Database.GetInstance.PutLog(LogKbn.Info, string.Format("パスワード初期化／ユーザID：{0}", UserId));
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace App
 
 			// F1
 			this.InitFuncButton();
-			this.InitFuncButton(FuncButton.F1, Search, false);
+			this.InitFuncButton(FuncButton.F01, Search, false);
 			this.InitFuncButton(FuncButton.F12, this.Unload, false);
 			
 			// 年月日

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Evrino.Client;
 
 namespace App
 {
@@ -84,7 +83,7 @@ namespace App
 			txtSysSendPassWd.Text = Session.GetInstance.SystemInfo.SysSendPassWd;
 			txtSysSendFromName.Text = Session.GetInstance.SystemInfo.SysSendFromName;
 			txtSysSendFromAddress.Text = Session.GetInstance.SystemInfo.SysSendFromAddress;
-			txtSysShipUncofi.Text = Session.GetInstance.SystemInfo.SysShipUncofi.ToString();
+			txtSysShipUncofi.Text = Session.GetInstance.SystemInfo.SysShipUnconfi.ToString();
 			txtSysFixedShip.Text = Session.GetInstance.SystemInfo.SysFixedShip.ToString();
 			txtSysSortCdSaveForder.Text = Session.GetInstance.SystemInfo.SysSortCdSaveFolder;
 			txtSysSortCdUrl.Text = Session.GetInstance.SystemInfo.SysSortCdUrl;
@@ -139,7 +138,7 @@ namespace App
 				// instead of throwing, so the screen still opens.
 				cmbH.SelectedIndex = -1;
 				cmbM.SelectedIndex = -1;
-				Logger.Output(Logger.LogLevel.Warning, ex);
+				Logger.Output(LogKbn.Warning, ex);
 			}
 		}
 

@@ -79,9 +79,9 @@ namespace App
             sb.Append(" WHERE KEY_ID = :p1");
 
             param.Clear();
-            param.Append("p1", DbParameterType.Decimal, key);
-            param.Append("pa", DbParameterType.Decimal, val);
-            param.Append("pz", DbParameterType.Decimal, ProcNm);
+            param.Append("p1", DbParameterType.VarChar, key);
+            param.Append("pa", DbParameterType.VarChar, val);
+            param.Append("pz", DbParameterType.VarChar, ProcNm);
 
             Database.GetInstance.Execute(sb, param, true);
         }

@@ -1,11 +1,6 @@
-using App.Common;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Evrino.Core.Utility;
-using Evrino.ServClient;
-using Evrino.ServClient.Settings;
-using Evrino.WinFormsUi.Controls;
 
 namespace App
 {
@@ -95,7 +90,7 @@ namespace App
         private System.Windows.Forms.RadioButton rdoSbSendMethodMail;
         private System.Windows.Forms.RadioButton rdoSbSendMethodManual;
         private LabelEx lblSbSendMethod;
-        private System.Windows.Forms.Button btnDumpSavePath;
+        private System.Windows.Forms.Button btnSysDumpSavePath;
         private ButtonEx btnF12;
         private ButtonEx btnF01;
         private System.Windows.Forms.GroupBox grpSb02;
@@ -383,7 +378,7 @@ namespace App
             this.rdoAutoRebootCycleMonth.CheckedChanged += new EventHandler(this.StatusChanged);
 
             // フォルダ設定
-            this.btnDumpSavePath.Click += new EventHandler(this.BrowseFolder);
+            this.btnSysDumpSavePath.Click += new EventHandler(this.BrowseFolder);
             this.btnSysSortCdSaveForder.Click += new EventHandler(this.BrowseFolder);
             this.btnYmSendFolder.Click += new EventHandler(this.BrowseFolder);
             this.btnYmSaveFolder.Click += new EventHandler(this.BrowseFolder);

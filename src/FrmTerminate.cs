@@ -1,6 +1,5 @@
 using System.Reflection;
 using System.Windows.Forms;
-using Evrino.Core.Enum;
 using System.ComponentModel;
 
 namespace App

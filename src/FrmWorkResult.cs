@@ -37,15 +37,15 @@ namespace App
 
             // ファンクション初期化
             base.InitFuncButton();
-            base.InitFuncButton(FuncButton.Function01, this.Search, false);
-            base.InitFuncButton(FuncButton.Function12, base.Unload, false);
+            base.InitFuncButton(FuncButton.F01, this.Search, false);
+            base.InitFuncButton(FuncButton.F12, base.Unload, false);
 
             // 初期化
             this.dtpDate01.Value = DateTime.Now;
             this.dtpDate02.Value = DateTime.Now;
             this.cmbProc.SetData(ComboDiv.Proc, null, true, false);
             // The line list depends on the selected process, so it must be filled after cmbProc.
-            this.cmbLine.SetData(ComboDiv.ProcLine, this.cmbProc.SelectedValue.GetStr(), true, false);
+            this.cmbLine.SetData(ComboDiv.Line, this.cmbProc.SelectedValue.GetStr(), true, false);
             this.dgvData.InitialGridView(this);
 
             // セルフォーマット
@@ -83,7 +83,7 @@ namespace App
                 // the line filter reads the new list.
                 if(((Control)sender).Name == "cmbProc")
                 {
-                    this.cmbLine.SetData(ComboDiv.ProcLine, this.cmbProc.SelectedValue.GetStr(), true, false);
+                    this.cmbLine.SetData(ComboDiv.Line, this.cmbProc.SelectedValue.GetStr(), true, false);
                 }
 
                 this.dtpDate01.Enabled = chkDate01.Checked;
@@ -123,7 +123,7 @@ namespace App
             catch (Exception err)
             {
                 // Errors here are only logged, so painting is never interrupted by a notice.
-                Logger.Output(LogDiv.Error, err);
+                Logger.Output(LogKbn.Error, err);
             }
         }
         #endregion
@@ -159,7 +159,7 @@ namespace App
                 // dtpTime01, because each picker holds only half of the value. If the date picker
                 // shows some day and the time picker shows 08:30:00, the bound is that day at
                 // 08:30:00.
-                parameter.Append("p1", DbParameterType.TimeStamp, DateTime.Parse(string.Format("{0:yyyy-MM-dd} {1:HH:mm:ss}", dtpDate01.Value, dtpTime01.Value)));
+                parameter.Append("p1", DbParameterType.Timestamp, DateTime.Parse(string.Format("{0:yyyy-MM-dd} {1:HH:mm:ss}", dtpDate01.Value, dtpTime01.Value)));
             }
 
             // 作業日時（TO）
@@ -169,7 +169,7 @@ namespace App
                 // This is built the same way as the start bound. With the designer default time of
                 // 23:59:59, the end bound includes everything up to the last whole second of the
                 // chosen day.
-                parameter.Append("p2", DbParameterType.TimeStamp, DateTime.Parse(string.Format("{0:yyyy-MM-dd} {1:HH:mm:ss}", dtpDate02.Value, dtpTime02.Value)));
+                parameter.Append("p2", DbParameterType.Timestamp, DateTime.Parse(string.Format("{0:yyyy-MM-dd} {1:HH:mm:ss}", dtpDate02.Value, dtpTime02.Value)));
             }
 
             // 内容

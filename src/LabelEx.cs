@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace App
+{
+    /// <summary>
+    /// ラベル
+    /// </summary>
+    public class LabelEx : Label
+    {
+    }
+}
