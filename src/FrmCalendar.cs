@@ -194,9 +194,8 @@ namespace App
             query.Append("   AND LINE_NO = :p2");
 
             param.Clear();
-            // The int numbers are bound as VarChar.
-            param.Append("p1", DbParameterType.VarChar, procNo);
-            param.Append("p2", DbParameterType.VarChar, lineNo);
+            param.Append("p1", DbParameterType.Integer, procNo);
+            param.Append("p2", DbParameterType.Integer, lineNo);
 
             DataTable dt = Database.GetInstance.ExecuteGetReader(query, param);
             if (dt.Rows.Count > 0)

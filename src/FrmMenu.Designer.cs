@@ -274,7 +274,7 @@ namespace App
             this.btnM23.Padding = new System.Windows.Forms.Padding(16, 0, 0, 0);
             this.btnM23.Size = new System.Drawing.Size(264, 72);
             this.btnM23.TabIndex = 2;
-            this.btnM23.Tag = "21";
+            this.btnM23.Tag = "23";
             this.btnM23.Text = "23.配送会社指定";
             this.btnM23.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnM23.UseVisualStyleBackColor = false;

@@ -203,8 +203,8 @@ namespace App
 
 
             param.Clear();
-            param.Append("p1", DbParameterType.VarChar, this.cmbProc.SelectedValue.ToString());
-            param.Append("p2", DbParameterType.VarChar, this.cmbLine.SelectedValue.ToString());
+            param.Append("p1", DbParameterType.Integer, this.cmbProc.SelectedValue.ToString());
+            param.Append("p2", DbParameterType.Integer, this.cmbLine.SelectedValue.ToString());
 
             DataTable dt = Database.GetInstance.ExecuteGetReader(query, param);
 
