@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace App
 {
     /// <summary>
-    /// コンボボックス（SetDataでリストを設定する。列keyが値、列valueが表示）
+    /// コンボボックス（SetDataでリストを設定する。列keyが値、列valueが表示。値は文字列、再起動の曜日・日は整数）
     /// </summary>
     public class ComboBoxEx : ComboBox
     {
@@ -16,7 +16,7 @@ namespace App
         /// </summary>
         /// <param name="div">リストの種類</param>
         /// <param name="key">絞り込みの値（ラインの時は工程No.）</param>
-        /// <param name="addAll">先頭に「全て」（値-1）を加えるか</param>
+        /// <param name="addAll">先頭に「全て」（値-1）を加えるか（工程・ライン・ユーザーのリストのみ）</param>
         /// <param name="addBlank">先頭に空白を加えるか</param>
         public void SetData(ComboDiv div, object key = null, bool addAll = true, bool addBlank = false)
         {
@@ -36,10 +36,10 @@ namespace App
                     sql = "SELECT USER_ID AS key, USER_NM AS value FROM M_USER ORDER BY USER_ID";
                     break;
                 case ComboDiv.cmbAutoRebootWday:
-                    sql = "SELECT d::TEXT AS key, SUBSTR('日月火水木金土', d + 1, 1) || '曜日' AS value FROM GENERATE_SERIES(0, 6) d";
+                    sql = "SELECT d AS key, SUBSTR('日月火水木金土', d + 1, 1) || '曜日' AS value FROM GENERATE_SERIES(0, 6) d";
                     break;
                 case ComboDiv.cmbAutoRebootDate:
-                    sql = "SELECT d::TEXT AS key, d || '日' AS value FROM GENERATE_SERIES(1, 31) d";
+                    sql = "SELECT d AS key, d || '日' AS value FROM GENERATE_SERIES(1, 31) d";
                     break;
                 default:
                     sql = "SELECT VAL AS key, VAL AS value FROM M_KEYVALUE WHERE CODE = :p1 ORDER BY KEY";
@@ -47,7 +47,7 @@ namespace App
                     break;
             }
             DataTable dt = Database.GetInstance.ExecuteGetReader(sql, prms, false);
-            if (addAll) InsertRow(dt, AllKey, "全て");
+            if (addAll && div <= ComboDiv.Single) InsertRow(dt, AllKey, "全て");
             if (addBlank) InsertRow(dt, string.Empty, string.Empty);
             DataSource = null;
             DisplayMember = "value";

@@ -2022,7 +2022,6 @@ namespace App
             this.txtSysSendPortNo.Location = new System.Drawing.Point(224, 68);
             this.txtSysSendPortNo.Size = new System.Drawing.Size(100, 26);
             this.txtSysSendPortNo.MaxLength = 256;
-            this.txtSysSendPortNo.InputMode = InputMode.Numeric;
             this.txtSysSendPortNo.Name = "txtSysSendPortNo";
             this.txtSysSendPortNo.TabIndex = 161;
             // 
@@ -2144,7 +2143,6 @@ namespace App
             this.txtSysShipUncofi.Location = new System.Drawing.Point(224, 32);
             this.txtSysShipUncofi.Size = new System.Drawing.Size(100, 26);
             this.txtSysShipUncofi.MaxLength = 256;
-            this.txtSysShipUncofi.InputMode = InputMode.Numeric;
             this.txtSysShipUncofi.Name = "txtSysShipUncofi";
             this.txtSysShipUncofi.TabIndex = 173;
             // 
@@ -2171,7 +2169,6 @@ namespace App
             this.txtSysFixedShip.Location = new System.Drawing.Point(224, 68);
             this.txtSysFixedShip.Size = new System.Drawing.Size(100, 26);
             this.txtSysFixedShip.MaxLength = 256;
-            this.txtSysFixedShip.InputMode = InputMode.Numeric;
             this.txtSysFixedShip.Name = "txtSysFixedShip";
             this.txtSysFixedShip.TabIndex = 176;
             // 
@@ -2198,7 +2195,6 @@ namespace App
             this.txtSysSendCycle.Location = new System.Drawing.Point(224, 104);
             this.txtSysSendCycle.Size = new System.Drawing.Size(100, 26);
             this.txtSysSendCycle.MaxLength = 256;
-            this.txtSysSendCycle.InputMode = InputMode.Numeric;
             this.txtSysSendCycle.Name = "txtSysSendCycle";
             this.txtSysSendCycle.TabIndex = 179;
             // 
@@ -2330,7 +2326,6 @@ namespace App
             this.txtSysSsmRemotePort.Location = new System.Drawing.Point(224, 202);
             this.txtSysSsmRemotePort.Size = new System.Drawing.Size(100, 26);
             this.txtSysSsmRemotePort.MaxLength = 256;
-            this.txtSysSsmRemotePort.InputMode = InputMode.Numeric;
             this.txtSysSsmRemotePort.Name = "txtSysSsmRemotePort";
             this.txtSysSsmRemotePort.TabIndex = 193;
             // 
@@ -2348,7 +2343,6 @@ namespace App
             this.txtSysSsmLocalPort.Location = new System.Drawing.Point(224, 238);
             this.txtSysSsmLocalPort.Size = new System.Drawing.Size(100, 26);
             this.txtSysSsmLocalPort.MaxLength = 256;
-            this.txtSysSsmLocalPort.InputMode = InputMode.Numeric;
             this.txtSysSsmLocalPort.Name = "txtSysSsmLocalPort";
             this.txtSysSsmLocalPort.TabIndex = 195;
             // 
@@ -2803,7 +2797,6 @@ namespace App
             this.txtSysDumpSaveDays.Location = new System.Drawing.Point(224, 68);
             this.txtSysDumpSaveDays.Size = new System.Drawing.Size(100, 26);
             this.txtSysDumpSaveDays.MaxLength = 256;
-            this.txtSysDumpSaveDays.InputMode = InputMode.Numeric;
             this.txtSysDumpSaveDays.Name = "txtSysDumpSaveDays";
             this.txtSysDumpSaveDays.TabIndex = 239;
             // 
@@ -2830,7 +2823,6 @@ namespace App
             this.txtSysCloseCycle.Location = new System.Drawing.Point(224, 104);
             this.txtSysCloseCycle.Size = new System.Drawing.Size(100, 26);
             this.txtSysCloseCycle.MaxLength = 256;
-            this.txtSysCloseCycle.InputMode = InputMode.Numeric;
             this.txtSysCloseCycle.Name = "txtSysCloseCycle";
             this.txtSysCloseCycle.TabIndex = 242;
             // 
@@ -2894,7 +2886,6 @@ namespace App
             this.txtSysPassExpDays.Location = new System.Drawing.Point(224, 68);
             this.txtSysPassExpDays.Size = new System.Drawing.Size(100, 26);
             this.txtSysPassExpDays.MaxLength = 256;
-            this.txtSysPassExpDays.InputMode = InputMode.Numeric;
             this.txtSysPassExpDays.Name = "txtSysPassExpDays";
             this.txtSysPassExpDays.TabIndex = 248;
             // 
@@ -2921,7 +2912,6 @@ namespace App
             this.txtSysReloadCy.Location = new System.Drawing.Point(224, 104);
             this.txtSysReloadCy.Size = new System.Drawing.Size(100, 26);
             this.txtSysReloadCy.MaxLength = 256;
-            this.txtSysReloadCy.InputMode = InputMode.Numeric;
             this.txtSysReloadCy.Name = "txtSysReloadCy";
             this.txtSysReloadCy.TabIndex = 251;
             // 
@@ -2989,7 +2979,6 @@ namespace App
             this.txtSysSaveDays.Location = new System.Drawing.Point(224, 32);
             this.txtSysSaveDays.Size = new System.Drawing.Size(100, 26);
             this.txtSysSaveDays.MaxLength = 256;
-            this.txtSysSaveDays.InputMode = InputMode.Numeric;
             this.txtSysSaveDays.Name = "txtSysSaveDays";
             this.txtSysSaveDays.TabIndex = 257;
             // 
@@ -3016,7 +3005,6 @@ namespace App
             this.txtSysResultSaveDays.Location = new System.Drawing.Point(224, 94);
             this.txtSysResultSaveDays.Size = new System.Drawing.Size(100, 26);
             this.txtSysResultSaveDays.MaxLength = 256;
-            this.txtSysResultSaveDays.InputMode = InputMode.Numeric;
             this.txtSysResultSaveDays.Name = "txtSysResultSaveDays";
             this.txtSysResultSaveDays.TabIndex = 260;
             // 
@@ -3060,7 +3048,6 @@ namespace App
             this.txtSysReadTime.Location = new System.Drawing.Point(224, 166);
             this.txtSysReadTime.Size = new System.Drawing.Size(100, 26);
             this.txtSysReadTime.MaxLength = 256;
-            this.txtSysReadTime.InputMode = InputMode.Numeric;
             this.txtSysReadTime.Name = "txtSysReadTime";
             this.txtSysReadTime.TabIndex = 265;
             // 
