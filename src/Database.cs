@@ -171,7 +171,7 @@ namespace App
         }
 
         /// <summary>
-        /// T_LOGにログを登録します。
+        /// T_LOGにログを登録します（データベースに接続できていない時はログファイルに出力します）。
         /// </summary>
         /// <param name="logKbn">ログ区分（0:情報 1:エラー 2:警告）</param>
         /// <param name="detail">内容</param>
@@ -179,6 +179,12 @@ namespace App
         /// <param name="tag">タグ</param>
         public void PutLog(int logKbn, string detail, string note = null, int? tag = null)
         {
+            // 一度も接続できていない時はログファイルにだけ残す
+            if (!DbConnect)
+            {
+                Logger.Output(logKbn, detail);
+                return;
+            }
             var prms = new BindParams();
             prms.Append("p1", DbParameterType.Integer, logKbn);
             prms.Append("p2", DbParameterType.Integer, AppKbn);

@@ -113,7 +113,8 @@ namespace App
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             base.OnFormClosing(e);
-            if (e.Cancel) return;
+            // 終了処理は1回だけ行う（終了処理のApplication.Exitで再び閉じる時は行わない）
+            if (e.Cancel || IsClosing) return;
             timMain.Stop();
             IsClosing = true;
             Run(BaseTerminate);

@@ -26,6 +26,7 @@ namespace App.Tests
                 db.Uid = Config.GetInstance.DbUid;
                 db.Pwd = Config.GetInstance.DbPwd;
                 db.Open();
+                db.DbConnect = true;
                 Session.GetInstance.GetSystemData(false);
                 Session.GetInstance.UserInfo = new UserEntity { UserId = "admin", UserNm = "テスト" };
                 ready = true;
