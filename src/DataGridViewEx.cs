@@ -42,11 +42,8 @@ namespace App
             MultiSelect = MultiLineSelect;
             CellBorderStyle = DrawLine ? CellBorderStyle : DataGridViewCellBorderStyle.None;
             if (FontSize > 0) Font = new Font(Font.FontFamily, FontSize);
-            ReadOnly = false;
-            foreach (DataGridViewColumn col in Columns)
-            {
-                col.ReadOnly = !EditView && !(col is DataGridViewCheckBoxColumn) || col.ReadOnly;
-            }
+            // 編集できない一覧のセルは画面の処理だけが変える
+            ReadOnly = !EditView;
         }
 
         /// <summary>
@@ -69,18 +66,6 @@ namespace App
         /// <summary>ヘッダにチェックボックスを出す列</summary>
         private DataGridViewCheckBoxColumn HeaderCheckColumn =>
             UseHeaderCheckBox ? Columns.OfType<DataGridViewCheckBoxColumn>().FirstOrDefault() : null;
-
-        /// <summary>
-        /// チェックボックスの変更をすぐ確定します。
-        /// </summary>
-        protected override void OnCurrentCellDirtyStateChanged(System.EventArgs e)
-        {
-            base.OnCurrentCellDirtyStateChanged(e);
-            if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell)
-            {
-                CommitEdit(DataGridViewDataErrorContexts.Commit);
-            }
-        }
 
         /// <summary>
         /// ヘッダのチェックボックスで全行のチェックを切り替えます。

@@ -10,7 +10,7 @@ namespace App
     public class UsrCalendar : UserControl
     {
         /// <summary>カレンダー</summary>
-        private readonly MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1, Dock = DockStyle.Fill };
+        private readonly MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1 };
 
         /// <summary>年月の表示</summary>
         private readonly Label lblTitle = new Label { Dock = DockStyle.Top, TextAlign = ContentAlignment.MiddleCenter };
@@ -22,6 +22,9 @@ namespace App
         {
             Controls.Add(calendar);
             Controls.Add(lblTitle);
+            calendar.Top = lblTitle.Bottom;
+            lblTitle.Resize += (sender, e) => calendar.Top = lblTitle.Bottom;
+            calendar.FontChanged += (sender, e) => calendar.Size = calendar.SingleMonthSize;
             calendar.DateChanged += (sender, e) => lblTitle.Text = calendar.SelectionStart.ToString("yyyy年MM月dd日");
         }
 
