@@ -37,17 +37,21 @@ namespace App.Tests
             throw new MissingMethodException(name);
         }
 
-        /// <summary>Runs the action and answers each modal dialog it opens with the given button.</summary>
+        /// <summary>
+        /// Runs the action and answers each modal dialog it opens: a message box with its button of the
+        /// given result, a screen with its F1 button (as the user confirms it); the wait dialog is left alone.
+        /// </summary>
         public static void Answer(DialogResult answer, Action action, Action<Form> fill = null)
         {
             using (var timer = new Timer { Interval = 300 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !(f is FrmWait)).ToList())
                     {
                         fill?.Invoke(dialog);
-                        var button = Controls(dialog).OfType<Button>().FirstOrDefault(b => b.DialogResult == answer);
+                        var button = Controls(dialog).OfType<Button>().FirstOrDefault(b => b.DialogResult == answer)
+                            ?? Controls(dialog).OfType<Button>().FirstOrDefault(b => b.Name == "btnF01");
                         if (button != null) button.PerformClick(); else dialog.DialogResult = answer;
                     }
                 };
