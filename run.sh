@@ -11,4 +11,4 @@ dotnet out/server/Server.dll out/app/App.ini &
 server=$!
 trap 'kill $server 2>/dev/null' EXIT
 cd out/app
-MONO_IOMAP=all mono App.exe
+LANG=ja_JP.UTF-8 MONO_IOMAP=all mono App.exe
