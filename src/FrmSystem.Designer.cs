@@ -1810,7 +1810,7 @@ namespace App
             // txtApiServer
             // 
             this.txtApiServer.Location = new System.Drawing.Point(224, 32);
-            this.txtApiServer.Size = new System.Drawing.Size(400, 26);
+            this.txtApiServer.Size = new System.Drawing.Size(360, 26);
             this.txtApiServer.MaxLength = 256;
             this.txtApiServer.Name = "txtApiServer";
             this.txtApiServer.TabIndex = 139;
@@ -1827,7 +1827,7 @@ namespace App
             // txtApiAuth
             // 
             this.txtApiAuth.Location = new System.Drawing.Point(224, 68);
-            this.txtApiAuth.Size = new System.Drawing.Size(400, 26);
+            this.txtApiAuth.Size = new System.Drawing.Size(360, 26);
             this.txtApiAuth.MaxLength = 256;
             this.txtApiAuth.Name = "txtApiAuth";
             this.txtApiAuth.TabIndex = 141;
@@ -1913,7 +1913,7 @@ namespace App
             // txtApiGetOrder
             // 
             this.txtApiGetOrder.Location = new System.Drawing.Point(224, 248);
-            this.txtApiGetOrder.Size = new System.Drawing.Size(400, 26);
+            this.txtApiGetOrder.Size = new System.Drawing.Size(360, 26);
             this.txtApiGetOrder.MaxLength = 256;
             this.txtApiGetOrder.Name = "txtApiGetOrder";
             this.txtApiGetOrder.TabIndex = 151;
@@ -1930,7 +1930,7 @@ namespace App
             // txtApiPutOrder
             // 
             this.txtApiPutOrder.Location = new System.Drawing.Point(224, 284);
-            this.txtApiPutOrder.Size = new System.Drawing.Size(400, 26);
+            this.txtApiPutOrder.Size = new System.Drawing.Size(360, 26);
             this.txtApiPutOrder.MaxLength = 256;
             this.txtApiPutOrder.Name = "txtApiPutOrder";
             this.txtApiPutOrder.TabIndex = 153;
@@ -2264,7 +2264,7 @@ namespace App
             // txtSysSortCdUrl
             // 
             this.txtSysSortCdUrl.Location = new System.Drawing.Point(224, 68);
-            this.txtSysSortCdUrl.Size = new System.Drawing.Size(400, 26);
+            this.txtSysSortCdUrl.Size = new System.Drawing.Size(360, 26);
             this.txtSysSortCdUrl.MaxLength = 256;
             this.txtSysSortCdUrl.Name = "txtSysSortCdUrl";
             this.txtSysSortCdUrl.TabIndex = 186;
