@@ -336,7 +336,8 @@ namespace App
                 if (unknown != null) throw new InvalidDataException($"{table}にない列です（{unknown}）。");
 
                 var prms = new BindParams();
-                string sql = $"INSERT INTO {table} SELECT * FROM JSON_POPULATE_RECORD(NULL::{table}, :p1::JSON)";
+                string columns = string.Join(", ", header.Concat(new[] { "CREATED", "CREATED_BY", "UPDATED", "UPDATED_BY" }.Where(types.ContainsKey)).Distinct());
+                string sql = $"INSERT INTO {table} ({columns}) SELECT {columns} FROM JSON_POPULATE_RECORD(NULL::{table}, :p1::JSON)";
                 BeginTrans();
                 if (RecvFileDv != FileDv.Plan) Execute($"DELETE FROM {table}");
                 for (lineNo = 2; lineNo <= rows.Count; lineNo++)
