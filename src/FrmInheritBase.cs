@@ -94,6 +94,14 @@ namespace App
         }
 
         /// <inheritdoc/>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            // ダイアログを閉じて使用可に戻った時は、キー操作を受けられるようにする
+            if (Enabled && Visible) Activate();
+        }
+
+        /// <inheritdoc/>
         protected override void OnVisibleChanged(EventArgs e)
         {
             base.OnVisibleChanged(e);
