@@ -81,7 +81,7 @@ namespace App
                 // The code is matched exactly. Each filter is added only when its box has text, so
                 // with both boxes empty every company is listed.
                 sb_where.Append(" AND SHIP_CD = :p1");
-                bps.Append("p1", DbParameterType.Char, txtShipCd.Text);
+                bps.Append("p1", DbParameterType.Integer, txtShipCd.Text);
             }
 
             if (txtShipNm.Text.Length > 0)
@@ -210,7 +210,7 @@ namespace App
                 bps.Clear();
                 // The code comes from the current row; the grid has MultiSelect off, so only one
                 // row is deleted at a time.
-                bps.Append("p1", DbParameterType.NVarChar, dgvData.CurrentRow.Cells[colShipCd.Index].Value);
+                bps.Append("p1", DbParameterType.Integer, dgvData.CurrentRow.Cells[colShipCd.Index].Value);
 
                 // クエリ実行
                 Database.GetInstance.Execute(sb, bps, true);

@@ -118,7 +118,7 @@ namespace App
                 sql.Append(" WHERE SHIP_CD = :p1");
 
                 param.Clear();
-                param.Append("p1", DbParameterType.Char, ShipCd);
+                param.Append("p1", DbParameterType.Integer, ShipCd);
 
                 // Returns the M_SHIP row for ShipCd, bound as :p1. When no row matches, the code
                 // and name boxes stay blank and the other boxes keep whatever they held before.
@@ -167,13 +167,13 @@ namespace App
                 sql.Append(" WHERE SHIP_CD = :pa");
 
                 param.Clear();
-                param.Append("p1", DbParameterType.Char, txtPeekDailySetVal.Text);
+                param.Append("p1", DbParameterType.Numeric, txtPeekDailySetVal.Text);
                 // 【更新共通項目：更新者】
                 param.Append("pz", DbParameterType.VarChar, ProcNm);
 
                 // The WHERE key uses the ShipCd the form was opened with, not the text in the
                 // locked code box.
-                param.Append("pa", DbParameterType.Char, ShipCd);
+                param.Append("pa", DbParameterType.Integer, ShipCd);
 
                 Database.GetInstance.Execute(sql, param, true);
 

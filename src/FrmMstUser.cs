@@ -393,9 +393,7 @@ namespace App
                     sqlStatement.Append("  FROM M_USER");
                     sqlStatement.Append(" WHERE USER_DV = :p1");
                     bindParams.Clear();
-                    // Int64 is used here for the count query, while the search binds USER_DV as a
-                    // String.
-                    bindParams.Append("p1", DbParameterType.Int64, 1);
+                    bindParams.Append("p1", DbParameterType.String, 1);
 
                     // SQLを実行し取得します。
                     DataTable dt2 = Database.GetInstance.ExecuteGetReader(sqlStatement, bindParams, true);
