@@ -42,7 +42,7 @@ namespace App
                     sql = "SELECT d AS key, d || '日' AS value FROM GENERATE_SERIES(1, 31) d";
                     break;
                 default:
-                    sql = "SELECT VAL AS key, VAL AS value FROM M_KEYVALUE WHERE CODE = :p1 ORDER BY KEY";
+                    sql = "SELECT V.VAL AS key, V.VAL AS value FROM M_KEYVALUE V WHERE V.CODE = :p1 ORDER BY V.KEY";
                     prms.Append("p1", DbParameterType.VarChar, div.ToString());
                     break;
             }
