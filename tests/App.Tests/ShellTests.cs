@@ -148,7 +148,7 @@ namespace App.Tests
                 Assert.Equal("テスト工程", proc.Text);
 
                 line.SetData(ComboDiv.Line, "91", false);
-                Assert.Equal(1, line.Items.Count);
+                Assert.Single(line.Items);
                 Assert.Equal("7", line.SelectedValue);
 
                 wday.SetData(ComboDiv.cmbAutoRebootWday, null);

@@ -170,7 +170,7 @@ namespace App.Tests
                 string notice = Run(api, new[] { ShipCd.Sagawa });
                 info.ApiAuthPwd = "apipass";
                 Assert.Contains("401", notice);
-                Assert.Empty(api.Reports.Where(r => ((string)r["reference_id"]).StartsWith(prefix)));
+                Assert.DoesNotContain(api.Reports, r => ((string)r["reference_id"]).StartsWith(prefix));
 
                 api.ReportStatus = 400;
                 notice = Run(api, new[] { ShipCd.Sagawa });
