@@ -129,7 +129,7 @@ namespace App
             }
             if (log)
             {
-                Logger.Output(LogKbn.Debug, $"{cmd.CommandText} [{string.Join(", ", prms ?? new BindParams())}]");
+                Logger.Output(LogKbn.Debug, cmd.CommandText);
             }
             return cmd;
         }
