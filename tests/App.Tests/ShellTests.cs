@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -44,6 +45,31 @@ namespace App.Tests
                 pwd.Text = "nobody";
                 Ui.Call(frm, "Login");
                 Assert.Equal(Messages.GetInstance.GetMessage("MSG_W_00102"), msg.Text);
+            }
+        }
+
+        [Fact]
+        public void SystemPasswordOpensMenus32And41Only()
+        {
+            using (var menu = new FrmMenu())
+            {
+                menu.Show();
+                Ui.Pump();
+                Func<string, bool> auth = pwd =>
+                {
+                    object result = null;
+                    Ui.Answer(DialogResult.OK, () => result = Ui.Call(menu, "Auth"), dialog =>
+                    {
+                        foreach (var box in dialog.Controls.OfType<TextBoxEx>()) box.Text = pwd;
+                    });
+                    return (bool)result;
+                };
+                Assert.False(auth("wrong"));
+                Assert.True(auth(Session.GetInstance.SystemInfo.SysPassword));
+                object cancelled = null;
+                Ui.Answer(DialogResult.Cancel, () => cancelled = Ui.Call(menu, "Auth"));
+                Assert.False((bool)cancelled);
+                menu.Close();
             }
         }
 
