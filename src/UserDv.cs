@@ -5,13 +5,11 @@ namespace App
     /// </summary>
     public static class UserDv
     {
-        /// <summary>一般</summary>
-        public const int General = 0;
         /// <summary>管理者</summary>
         public const int Admin = 1;
 
         /// <summary>
-        /// ユーザー区分名を返します。
+        /// ユーザー区分名（1:管理者、それ以外:一般）を返します。
         /// </summary>
         public static string GetUserDvNm(int userDv)
         {
