@@ -81,6 +81,7 @@ namespace App.Tests
                 }
             });
             pickup.Start();
+            DateTime start = Convert.ToDateTime(TestDb.Scalar("SELECT CURRENT_TIMESTAMP::TIMESTAMP"));
             using (var frm = new FrmDataSend())
             {
                 frm.Show();
@@ -100,7 +101,8 @@ namespace App.Tests
             Assert.Contains(picked, text => text.Contains($"{prefix}2,{prefix}2-D,{Today}") && !text.Contains(prefix + "3"));
             var prms = new BindParams();
             prms.Append("p1", DbParameterType.VarChar, "%" + Path.GetFileName(sn) + "%");
-            Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM T_LOG WHERE TAG = '10' AND DETAIL LIKE :p1 AND CREATED > CURRENT_TIMESTAMP - INTERVAL '1 minute'", prms));
+            prms.Append("p2", DbParameterType.Timestamp, start);
+            Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM T_LOG WHERE TAG = '10' AND DETAIL LIKE :p1 AND CREATED >= :p2", prms));
             Clean(prefix);
         }
 

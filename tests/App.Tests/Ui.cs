@@ -13,9 +13,7 @@ namespace App.Tests
     {
         const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
-        public static T Field<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, All | BindingFlags.FlattenHierarchy)?.GetValue(form)
-            ?? (T)FindField(form.GetType(), name).GetValue(form);
+        public static T Field<T>(object form, string name) => (T)FindField(form.GetType(), name).GetValue(form);
 
         static FieldInfo FindField(Type type, string name)
         {
