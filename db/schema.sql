@@ -70,7 +70,7 @@ CREATE TABLE IF NOT EXISTS M_SYSTEM (
     UPDATED_BY VARCHAR(128)
 );
 
--- ログ（LOG_KBN 0:情報 1:エラー 2:警告、APP_KBN 1:管理PC 2:工程 5:サーバー 6:日締め）
+-- ログ（LOG_KBN 0:情報 1:エラー 2:警告、APP_KBN 1:管理PC 2:発行PC 4:受信 5:送信 6:日締め）
 CREATE TABLE IF NOT EXISTS T_LOG (
     ID BIGSERIAL PRIMARY KEY,
     LOG_KBN INTEGER NOT NULL DEFAULT 0,
@@ -202,15 +202,15 @@ CREATE TABLE IF NOT EXISTS M_DELV_NO_SEQ (
 -- 区分値
 INSERT INTO M_KEYVALUE (CODE, KEY, VAL) VALUES
     ('LOG_KBN', 0, '情報'), ('LOG_KBN', 1, 'エラー'), ('LOG_KBN', 2, '警告'), ('LOG_KBN', 3, 'デバッグ'),
-    ('APP_KBN', 1, '管理PC'), ('APP_KBN', 2, '工程'), ('APP_KBN', 5, 'サーバー'), ('APP_KBN', 6, '日締め'),
+    ('APP_KBN', 1, '管理PC'), ('APP_KBN', 2, '発行PC'), ('APP_KBN', 4, '受信'), ('APP_KBN', 5, '送信'), ('APP_KBN', 6, '日締め'),
     ('SHIP_NM', 1, 'ヤマト運輸'), ('SHIP_NM', 2, 'JP'), ('SHIP_NM', 3, 'SBS'), ('SHIP_NM', 4, '西濃運輸'), ('SHIP_NM', 5, 'その他'),
     ('SEND_ST', 0, '未送信'), ('SEND_ST', 1, '送信済'), ('SEND_ST', 2, '仮送信'),
-    ('TAG', 0, 'なし'), ('TAG', 1, 'ラベル印刷'), ('TAG', 2, '再印刷'), ('TAG', 3, '印刷取消'), ('TAG', 10, '実績送信'), ('TAG', 11, 'Web API送信'),
-    ('TAG', 14, '出荷報告更新'), ('TAG', 15, '出荷報告登録'), ('TAG', 16, '出荷報告削除'), ('TAG', 17, '出荷日変更'), ('TAG', 20, '出荷予定取込'),
+    ('TAG', 0, 'なし'), ('TAG', 1, '新規発行'), ('TAG', 2, '追加発行'), ('TAG', 3, '再発行'), ('TAG', 10, '実績送信'), ('TAG', 11, 'ﾗｸｽﾙ実績送信'),
+    ('TAG', 14, '実績編集'), ('TAG', 15, '実績作成'), ('TAG', 16, '実績削除'), ('TAG', 17, '出荷日変更'), ('TAG', 20, '出荷予定取込'),
     ('USER_DV', 0, '一般'), ('USER_DV', 1, '管理者'),
     ('DELV_TIME_DV', 0, '指定なし'), ('DELV_TIME_DV', 1, '午前中'), ('DELV_TIME_DV', 2, '14時～16時'), ('DELV_TIME_DV', 3, '16時～18時'),
     ('DELV_TIME_DV', 4, '18時～20時'), ('DELV_TIME_DV', 5, '19時～21時')
-ON CONFLICT (CODE, KEY) DO NOTHING;
+ON CONFLICT (CODE, KEY) DO UPDATE SET VAL = EXCLUDED.VAL;
 
 -- 配送会社
 INSERT INTO M_SHIP (SHIP_CD, SHIP_NM, NOTE, PEEK_DAILY_SET_VAL) VALUES

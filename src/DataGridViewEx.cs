@@ -69,6 +69,7 @@ namespace App
 
         /// <summary>
         /// ヘッダのチェックボックスで全行のチェックを切り替えます。
+        /// 各行は行のクリックと同じく画面のCellClickが切り替える（画面が断る行は切り替わらない）。
         /// </summary>
         protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
         {
@@ -77,10 +78,15 @@ namespace App
             if (col == null || e.ColumnIndex != col.Index) return;
             EndEdit();
             headerChecked = !headerChecked;
+            DataGridViewCell current = CurrentCell;
             foreach (DataGridViewRow row in Rows)
             {
-                if (!row.IsNewRow) row.Cells[col.Index].Value = headerChecked;
+                DataGridViewCell cell = row.Cells[col.Index];
+                if (row.IsNewRow || (cell.Value as bool? ?? false) == headerChecked) continue;
+                CurrentCell = cell;
+                OnCellClick(new DataGridViewCellEventArgs(col.Index, row.Index));
             }
+            CurrentCell = current;
             InvalidateColumn(col.Index);
         }
 

@@ -128,7 +128,7 @@ namespace App
             sbCol.Append("SELECT *");
             // SHIP_DATE is split as an eight-character yyyymmdd string into yyyy/mm/dd. Values of
             // any other length give a malformed display.
-            sbCol.Append(", SUBSTR(L.SHIP_DATE, 0, 4) || '/' || SUBSTR(L.SHIP_DATE, 5, 2) || '/' || SUBSTR(L.SHIP_DATE, 7) AS SHIP_DATE_DISP");
+            sbCol.Append(", SUBSTR(L.SHIP_DATE, 1, 4) || '/' || SUBSTR(L.SHIP_DATE, 5, 2) || '/' || SUBSTR(L.SHIP_DATE, 7) AS SHIP_DATE_DISP");
             sbCol.Append(", P.PROC_NM AS PROC_NM");
             sbCol.Append("  FROM M_LINE L");
             sbCol.Append("  LEFT JOIN M_PROC P");

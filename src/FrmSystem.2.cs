@@ -408,10 +408,10 @@ namespace App
 				UpdateMstSystem("SYS_SAVE_DAYS", txtSysSaveDays.Text);
 				UpdateMstSystem("SYS_READ_TIME", txtSysReadTime.Text);
 				UpdateMstSystem("SYS_SAFETY_FACTOR", txtSysSafetyFactor.Text);
+				// マスタを読込（読めない値はロールバックする）
+				Session.GetInstance.GetSystemData(true);
 				// コミット
 				Database.GetInstance.Commit();
-				// マスタを読込
-				Session.GetInstance.GetSystemData(true);
 				// 次の自動締め時間を更新
 				UpdateNextDaycloseTm();
 				// 次の自動再起動時間を更新
@@ -436,7 +436,7 @@ namespace App
 		private void UpdateNextDaycloseTm()
 		{
 			string tm = string.Empty;
-			// This reads the settings that Save reloaded after the commit. That is why Save must
+			// This reads the settings that Save reloaded before the commit. That is why Save must
 			// call GetSystemData(true) before this method; otherwise the next time would be worked
 			// out from the old settings.
 			if (Session.GetInstance.SystemInfo.SysAutoDayclose == 1)

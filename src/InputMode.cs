@@ -11,7 +11,7 @@ namespace App
         Alphabet,
         /// <summary>数字のみ</summary>
         Numeric,
-        /// <summary>数字のみ（読み取り専用）</summary>
+        /// <summary>数字のみ（FrmMstProcの工程No検索）</summary>
         ReadOnlyNum,
         /// <summary>半角文字のみ</summary>
         HalfChar,

@@ -4,17 +4,17 @@ using System.Windows.Forms;
 namespace App
 {
     /// <summary>
-    /// ラベル（パディングで1行の高さが足りない時も文字を表示する）
+    /// ラベル（パディングを除いた高さが1行ちょうどか足りない時も文字を表示する）
     /// </summary>
     public class LabelEx : Label
     {
         /// <summary>
-        /// 文字を描きます。パディングを除いた高さが1行に足りない時は、高さ全体を使って描きます。
+        /// 文字を描きます。パディングを除いた高さが1行ちょうどか足りない時は（Monoのラベルは何も描かない）、高さ全体を使って描きます。
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
             Rectangle area = ClientRectangle;
-            if (AutoSize || area.Height - Padding.Vertical >= Font.Height)
+            if (AutoSize || area.Height - Padding.Vertical > Font.Height)
             {
                 base.OnPaint(e);
                 return;

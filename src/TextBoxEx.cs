@@ -17,7 +17,6 @@ namespace App
             set
             {
                 inputMode = value;
-                ReadOnly = value == InputMode.ReadOnlyNum;
                 ImeMode = value == InputMode.None ? ImeMode : ImeMode.Disable;
             }
         }

@@ -107,6 +107,25 @@ namespace App.Tests
         }
 
         [Fact]
+        public void HeaderBoxTicksOnlyTheCarriersThatHaveRows()
+        {
+            string prefix = "H" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Print(prefix + "1", ShipCd.Yamato, Today);
+            using (var frm = new FrmDataSend())
+            {
+                frm.Show();
+                Ui.Pump();
+                var grid = Ui.Field<DataGridView>(frm, "dgvData");
+                Ui.Call(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(0, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                var rows = grid.Rows.Cast<DataGridViewRow>().ToList();
+                Assert.Contains(rows, r => Util.GetStr(r.Cells["colSendCnt"].Value) == "0");
+                Assert.All(rows, r => Assert.Equal(Util.GetStr(r.Cells["colSendCnt"].Value) != "0", r.Cells["colSelect"].Value as bool? ?? false));
+                frm.Close();
+            }
+            Clean(prefix);
+        }
+
+        [Fact]
         public void SendIsRefusedWithoutDatesCarriersOrWhileAFileWaits()
         {
             string prefix = "V" + Guid.NewGuid().ToString("N").Substring(0, 6);

@@ -152,7 +152,7 @@ namespace App.Tests
             Assert.False(TextBoxEx.IsAllowed(InputMode.Numeric, 'a'));
             Assert.False(TextBoxEx.IsAllowed(InputMode.HalfChar, 'あ'));
             Assert.True(TextBoxEx.IsAllowed(InputMode.None, 'あ'));
-            Assert.True(new TextBoxEx { InputMode = InputMode.ReadOnlyNum }.ReadOnly);
+            Assert.False(new TextBoxEx { InputMode = InputMode.ReadOnlyNum }.ReadOnly);
         }
 
         [Fact]

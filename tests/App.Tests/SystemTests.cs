@@ -65,9 +65,9 @@ namespace App.Tests
         }
 
         [Fact]
-        public void SettingsRefuseALetterInANumberAndAShortReloadCycle()
+        public void SettingsRefuseALetterInANumberAShortReloadCycleAndAValueThatCanNotBeReadBack()
         {
-            string before = Val("SYS_DUMP_SAVE_DAYS");
+            string before = Val("SYS_DUMP_SAVE_DAYS"), factor = Val("SYS_SAFETY_FACTOR"), reload = Val("SYS_RELOAD_CY");
             using (var frm = new FrmSystem())
             {
                 frm.Show();
@@ -81,9 +81,16 @@ namespace App.Tests
                 Ui.Field<TextBox>(frm, "txtSysReloadCy").Text = "9";
                 Ui.Answer(DialogResult.Yes, () => Ui.Call(frm, "Save"));
                 Assert.Equal(Messages.GetInstance.GetMessage("MSG_W_90005", Ui.Field<Label>(frm, "lblSysReloadCy").Text), notice.Text);
+
+                // no check covers the safety factor: the read-back fails and the save is rolled back
+                Ui.Field<TextBox>(frm, "txtSysReloadCy").Text = reload;
+                Ui.Field<TextBox>(frm, "txtSysSafetyFactor").Text = "x1";
+                Assert.ThrowsAny<Exception>(() => Ui.Answer(DialogResult.Yes, () => Ui.Call(frm, "Save")));
                 frm.Close();
             }
             Assert.Equal(before, Val("SYS_DUMP_SAVE_DAYS"));
+            Assert.Equal(factor, Val("SYS_SAFETY_FACTOR"));
+            Session.GetInstance.GetSystemData(false);
         }
 
         [Fact]
