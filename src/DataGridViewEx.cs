@@ -79,6 +79,7 @@ namespace App
             EndEdit();
             headerChecked = !headerChecked;
             DataGridViewCell current = CurrentCell;
+            bool selected = SelectedRows.Count > 0;
             foreach (DataGridViewRow row in Rows)
             {
                 DataGridViewCell cell = row.Cells[col.Index];
@@ -87,6 +88,7 @@ namespace App
                 OnCellClick(new DataGridViewCellEventArgs(col.Index, row.Index));
             }
             CurrentCell = current;
+            if (!selected) ClearSelection();
             InvalidateColumn(col.Index);
         }
 
