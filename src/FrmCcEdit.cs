@@ -89,7 +89,8 @@ namespace App
         /// </summary>
         private void Delete()
         {
-            if (dgvData.SelectedCells.Count > 0)
+            // The placeholder row for new input can not be removed, so it counts as no selection.
+            if (dgvData.SelectedCells.Count > 0 && !dgvData.SelectedCells[0].OwningRow.IsNewRow)
             {
                 //CCアドレスを削除
                 int selectCell = dgvData.SelectedCells[0].RowIndex;
@@ -118,14 +119,14 @@ namespace App
                 StringBuilder name = new StringBuilder();
                 foreach (DataGridViewRow row in dgvData.Rows)
                 {
-                    // The placeholder row for new input holds no entry and is left out.
-                    if (row.IsNewRow)
+                    // The placeholder row for new input holds no entry and is left out, as are the
+                    // blank rows that the check skips.
+                    if (row.IsNewRow || (row.Cells[colCcAddress.Index].Value == null && row.Cells[colCcName.Index].Value == null))
                     {
                         continue;
                     }
                     // Every column is written in grid order, address then name, so the string
-                    // alternates address and name. Rows skipped by the check still add their two
-                    // entries.
+                    // alternates address and name.
                     for (int i = 0; i < dgvData.Columns.Count; i++)
                     {
                         //Null対策

@@ -700,8 +700,7 @@ namespace App {
             string sfile = string.Empty;
 
             foreach (int shipCd in SendOrders) {
-                // The file name comes only from carrier codes 1–4. Any other code keeps the
-                // previous carrier's file name, or an empty name on the first pass.
+                // Carrier codes 1–4 have their own file names; any other code is named by its number.
                 switch (shipCd) {
                     case 1:
                         sfile = string.Format("pririza_result_YAMATO.csv");
@@ -714,6 +713,9 @@ namespace App {
                         break;
                     case 4:
                         sfile = string.Format("pririza_result_SEINO.csv");
+                        break;
+                    default:
+                        sfile = string.Format("pririza_result_{0}.csv", shipCd);
                         break;
                 }
                 string dpath = Path.Combine(bkupPath, sfile);

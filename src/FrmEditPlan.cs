@@ -50,6 +50,9 @@ namespace App
             rdoShip02.CheckedChanged += this.SearchStatusChanged;
             rdoShip03.CheckedChanged += this.SearchStatusChanged;
             rdoShip04.CheckedChanged += this.SearchStatusChanged;
+            // A changed order number is no longer the order that was searched, so Save treats it
+            // as a new order again.
+            txtOrderNo.TextChanged += (sender, e) => UpdateOr = false;
 
             // Runs once at load so the fields match the carrier checked in the designer before any
             // change event fires.
@@ -132,11 +135,13 @@ namespace App
                 // 検索結果編集
                 if (dt != null)
                 {
+                    //個口情報を表示する
+                    this.CaseInfoDisp();
+
                     this.DispItem(dt);
 
-                    // From here Save treats the screen as an edit of this order; the flag is not
-                    // reset if the order number text is changed afterwards, so the delete uses
-                    // whatever number is in the box at save time.
+                    // From here Save treats the screen as an edit of this order, until the order
+                    // number text is changed.
                     UpdateOr = true;
                 }
                 else
@@ -800,9 +805,6 @@ namespace App
             // データが返された場合
             if (dt.Rows.Count > 0)
             {
-                //個口情報を表示する
-                this.CaseInfoDisp();
-
                 // データを返す
                 return dt.Rows[0];
             }
@@ -1265,6 +1267,8 @@ namespace App
                 // is unchanged the loaded item name and return fields are kept.
                 case 1://ﾔﾏﾄ配送
                     this.rdoShip01.Checked =  true;
+                    // The Yamato branch of DispEnabledItem clears the item name, which Yamato keeps.
+                    this.txtItemNm.Text = dt["ITEM_NM"].ToString();
                     break;
                 case 2://郵便局
                     //郵便局

@@ -20,7 +20,7 @@ namespace App
         /// <summary>
         /// ラインNo
         /// </summary>
-        public int LineNo { get; set; }
+        public int LineNo { get; set; } = -1;
 
         #endregion
 
@@ -86,7 +86,7 @@ namespace App
 
             strSql.Clear();
             strSql.Append("SELECT *");
-            strSql.Append("  FROM M_PROC_LABELER");
+            strSql.Append("  FROM M_LINE");
             strSql.Append(" WHERE PROC_NO = :p1");
             strSql.Append("   AND LINE_NO = :p2");
 
@@ -166,9 +166,9 @@ namespace App
                 strSql.Append("   AND LINE_NO = :p2");
 
                 bindParams.Clear();
-                bindParams.Append("p1", DbParameterType.Decimal, Util.GetInt(this.cmbProc.SelectedValue));
-                // p2 carries the line number the dialog was opened with, so the WHERE clause finds
-                // the stored row while pa supplies the value from the text box.
+                // p1 and p2 carry the process and line number the dialog was opened with, so the
+                // WHERE clause finds the stored row while pa supplies the value from the text box.
+                bindParams.Append("p1", DbParameterType.Decimal, this.ProcNo);
                 bindParams.Append("p2", DbParameterType.Decimal, this.LineNo);
                 bindParams.Append("pa", DbParameterType.Decimal, this.txtLine.Text);
                 bindParams.Append("pz", DbParameterType.String, ProcNm);

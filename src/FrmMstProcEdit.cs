@@ -12,7 +12,7 @@ namespace App
         /// <summary>
         /// 工程コード
         /// </summary>
-        public int ProcNo { get; set; } = 0;
+        public int ProcNo { get; set; } = -1;
 
         public FrmMstProcEdit()
         {
@@ -62,8 +62,8 @@ namespace App
         {
             txtProcNo.Text = string.Empty;
             txtProcNm.Text = string.Empty;
-            // A ProcNo of -1 means new entry; any other value, including the default 0, loads the
-            // row, which simply finds nothing for 0.
+            // A ProcNo of -1, the default, means new entry; any other value, 0 included, loads the
+            // row.
             if (ProcNo == -1)
             {
                 //新規登録
@@ -109,8 +109,8 @@ namespace App
                 return;
             }
 
-            // The -1 test must match the one in Init; a ProcNo of 0 would fall into the UPDATE
-            // branch and change no rows.
+            // The -1 test must match the one in Init; a ProcNo of 0 is an existing number and falls
+            // into the UPDATE branch.
             if (ProcNo == -1)
             {
                 //新規登録時はINSERT

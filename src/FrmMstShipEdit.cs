@@ -152,8 +152,7 @@ namespace App
 
             param.Clear();
 
-            // In register mode (ShipCd == 0) nothing is written to the database, yet the dialog
-            // still closes with DialogResult.OK.
+            // Register mode (ShipCd == 0) inserts the carrier from the boxes it shows.
             if (ShipCd != 0)
             {
                 sql.Clear();
@@ -183,6 +182,24 @@ namespace App
                 // records the entered text exactly as typed.
                 Database.GetInstance.PutLog(0, string.Format("配送会社マスタ更新／配送会社名：{0}／ピーク日次設定値：{1}",
                     ShipNm, txtPeekDailySetVal.Text));
+            }
+            else
+            {
+                sql.Clear();
+                sql.Append("INSERT INTO M_SHIP (SHIP_CD, SHIP_NM, PEEK_DAILY_SET_VAL, PEEK_DAILY_REAL_VAL, CREATED_BY, UPDATED_BY)");
+                sql.Append(" VALUES (:pa, :p2, :p1, COALESCE(:p3, 0), :pz, :pz)");
+
+                param.Append("pa", DbParameterType.Integer, txtShipCd.Text);
+                param.Append("p2", DbParameterType.VarChar, txtShipNm.Text);
+                param.Append("p1", DbParameterType.Numeric, txtPeekDailySetVal.Text);
+                param.Append("p3", DbParameterType.Numeric, txtPeekDailyRealVal.Text);
+                param.Append("pz", DbParameterType.VarChar, ProcNm);
+
+                Database.GetInstance.Execute(sql, param, true);
+
+                // ログ出力
+                Database.GetInstance.PutLog(0, string.Format("配送会社マスタ登録／配送会社名：{0}／ピーク日次設定値：{1}",
+                    txtShipNm.Text, txtPeekDailySetVal.Text));
             }
 
 

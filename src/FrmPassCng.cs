@@ -191,7 +191,7 @@ namespace App
             // 
             this.txtNewPwd2.Font = new System.Drawing.Font("ＭＳ ゴシック", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.txtNewPwd2.Location = new System.Drawing.Point(222, 136);
-            this.txtNewPwd2.MaxLength = 100;
+            this.txtNewPwd2.MaxLength = 30;
             this.txtNewPwd2.Name = "txtNewPwd2";
             this.txtNewPwd2.PasswordChar = '*';
             this.txtNewPwd2.Size = new System.Drawing.Size(256, 31);

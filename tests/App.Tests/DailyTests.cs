@@ -94,6 +94,9 @@ namespace App.Tests
             string no = "O" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var prms = new BindParams();
             prms.Append("p1", DbParameterType.VarChar, no);
+            string other = no + "B";
+            prms.Append("p2", DbParameterType.VarChar, other);
+            TestDb.Exec("INSERT INTO T_ORDER (ORDER_NO, ITEM_NM) VALUES (:p2, '別注文')", prms);
             using (var frm = new FrmEditPlan())
             {
                 frm.Show();
@@ -116,6 +119,14 @@ namespace App.Tests
             {
                 frm.Show();
                 Ui.Pump();
+                Ui.Field<RadioButton>(frm, "rdoShip02").Checked = true;
+                Ui.Field<TextBox>(frm, "txtOrderNo").Text = no;
+                Ui.Call(frm, "SearchOrderNo");
+                Assert.Equal("1", Ui.Field<TextBox>(frm, "txtItemNm").Text);
+
+                Ui.Field<TextBox>(frm, "txtOrderNo").Text = other;
+                Ui.Answer(DialogResult.Yes, () => Ui.Call(frm, "Save"));
+                Assert.Equal(Messages.GetInstance.GetMessage("MSG_W_02233"), Ui.Field<Label>(frm, "lblNotice").Text);
                 Ui.Field<TextBox>(frm, "txtOrderNo").Text = no;
                 Ui.Call(frm, "SearchOrderNo");
                 var grid = Ui.Field<DataGridView>(frm, "dgvData");
@@ -130,7 +141,8 @@ namespace App.Tests
             DataRow row = Database.GetInstance.ExecuteGetReader("SELECT ITEM_NM, CASE_INFO::TEXT AS CI FROM T_ORDER WHERE ORDER_NO = :p1", prms, false).Rows[0];
             Assert.Equal("変更後", row["ITEM_NM"]);
             Assert.Contains("\"JP\": [{\"size\": 80, \"count\": 5, \"weight\": 4}]", row["CI"].ToString());
-            TestDb.Exec("DELETE FROM T_ORDER WHERE ORDER_NO = :p1", prms);
+            Assert.Equal("別注文", TestDb.Scalar("SELECT ITEM_NM FROM T_ORDER WHERE ORDER_NO = :p2", prms));
+            TestDb.Exec("DELETE FROM T_ORDER WHERE ORDER_NO IN (:p1, :p2)", prms);
         }
 
         [Fact]

@@ -97,7 +97,7 @@ namespace App.Tests
         {
             TestDb.Exec("DELETE FROM M_LINE WHERE PROC_NO = 97");
             TestDb.Exec("DELETE FROM M_PROC WHERE PROC_NO = 97");
-            Assert.Equal(DialogResult.OK, Confirm(new FrmMstProcEdit { ProcNo = -1 }, f =>
+            Assert.Equal(DialogResult.OK, Confirm(new FrmMstProcEdit(), f =>
             {
                 Ui.Field<TextBox>(f, "txtProcNo").Text = "97";
                 Ui.Field<TextBox>(f, "txtProcNm").Text = "検査工程";
@@ -118,6 +118,14 @@ namespace App.Tests
             Assert.Equal(DialogResult.OK, addLine("3"));
             Assert.NotEqual(DialogResult.OK, addLine("3"));
             Assert.Equal("12340000", Scalar("SELECT LINE_SHIP_CD FROM M_LINE WHERE PROC_NO = 97 AND LINE_NO = :p1::INTEGER", 3));
+            TestDb.Exec("UPDATE M_LINE SET UPDATED = '2000-01-01' WHERE PROC_NO = 97");
+            Assert.Equal(DialogResult.OK, Confirm(new FrmMstLineEdit { ProcNo = 97, LineNo = 3 }, f =>
+            {
+                Assert.Equal("3", Ui.Field<TextBox>(f, "txtLine").Text);
+                var proc = Ui.Field<ComboBox>(f, "cmbProc");
+                proc.SelectedIndex = proc.SelectedIndex == 0 ? 1 : 0;
+            }));
+            Assert.NotNull(Scalar("SELECT 1 FROM M_LINE WHERE PROC_NO = 97 AND LINE_NO = 3 AND UPDATED > :p1::TIMESTAMP", "2001-01-01"));
 
             using (var lines = new FrmMstLine())
             {
@@ -182,8 +190,17 @@ namespace App.Tests
         }
 
         [Fact]
-        public void CarrierDailyPeakIsSaved()
+        public void ACarrierIsAddedAndItsDailyPeakSaved()
         {
+            TestDb.Exec("DELETE FROM M_SHIP WHERE SHIP_CD = 9");
+            Assert.Equal(DialogResult.OK, Confirm(new FrmMstShipEdit(), f =>
+            {
+                Ui.Field<TextBox>(f, "txtShipCd").Text = "9";
+                Ui.Field<TextBox>(f, "txtShipNm").Text = "新配送";
+                Ui.Field<TextBox>(f, "txtPeekDailySetVal").Text = "7";
+            }));
+            Assert.Equal(7m, Scalar("SELECT PEEK_DAILY_SET_VAL FROM M_SHIP WHERE SHIP_CD = :p1::INTEGER AND SHIP_NM = '新配送'", 9));
+            TestDb.Exec("DELETE FROM M_SHIP WHERE SHIP_CD = 9");
             Assert.Equal(DialogResult.OK, Confirm(new FrmMstShipEdit { ShipCd = 5 }, f => Ui.Field<TextBox>(f, "txtPeekDailySetVal").Text = "42"));
             Assert.Equal(42m, Scalar("SELECT PEEK_DAILY_SET_VAL FROM M_SHIP WHERE SHIP_CD = :p1::INTEGER", 5));
             Assert.NotEqual(DialogResult.OK, Confirm(new FrmMstShipEdit { ShipCd = 5 }, f => Ui.Field<TextBox>(f, "txtPeekDailySetVal").Text = ""));

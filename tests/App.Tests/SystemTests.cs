@@ -119,7 +119,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void CcListNeedsAnAddressWithAnAt()
+        public void CcListNeedsAnAddressWithAnAtAndKeepsItsInputRow()
         {
             var data = new DataTable();
             data.Columns.Add("ADDRESS");
@@ -128,10 +128,14 @@ namespace App.Tests
             using (var frm = new FrmCcEdit { ShipCd = 1, Data = data })
             {
                 frm.Show();
+                var grid = Ui.Field<DataGridView>(frm, "dgvData");
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[0];
+                Ui.Answer(DialogResult.OK, () => Ui.Call(frm, "Delete"));
+                Assert.Equal(2, grid.Rows.Count);
+
                 Ui.Answer(DialogResult.OK, () => Ui.Call(frm, "Save"));
                 Assert.NotEqual(DialogResult.OK, frm.DialogResult);
 
-                var grid = Ui.Field<DataGridView>(frm, "dgvData");
                 grid.Rows[0].Cells[0].Value = "a,b@example.com";
                 Ui.Call(frm, "Save");
                 Assert.Equal(DialogResult.OK, frm.DialogResult);
