@@ -160,7 +160,7 @@ namespace App
       }
       catch (Exception ex)
       {
-        Logger.Output(1, ex);
+        Logger.Output(LogKbn.Error, ex);
       }
     }
 
@@ -184,7 +184,7 @@ namespace App
       }
       catch (Exception ex)
       {
-        Logger.Output(1, ex);
+        Logger.Output(LogKbn.Error, ex);
       }
     }
 
@@ -217,7 +217,7 @@ namespace App
       }
       catch (Exception ex)
       {
-        Logger.Output(1, ex);
+        Logger.Output(LogKbn.Error, ex);
       }
     }
 

@@ -208,7 +208,7 @@ namespace App
             catch (Exception ex)
             {
                 // Errors here are only logged and not shown to the user.
-                Logger.Output(1, ex);
+                Logger.Output(LogKbn.Error, ex);
             }
         }
 
@@ -397,7 +397,7 @@ namespace App
                     DeletePrint(idList[i]);
                     // The log is written inside the same transaction. A failure on any record
                     // rolls back every delete and its log entry.
-                    Database.GetInstance.PutLog(0, string.Format("出荷報告削除／注文番号：{0}／問い合わせ番号：{1}",
+                    Database.GetInstance.PutLog(LogKbn.Info, string.Format("出荷報告削除／注文番号：{0}／問い合わせ番号：{1}",
                     orderList[i][0], orderList[i][1]), null, 16);
                 }
 
@@ -474,7 +474,7 @@ namespace App
                 {
                     // 出荷日更新
                     PrintShipDateUpdate(idList[i], ShipDate);
-                    Database.GetInstance.PutLog(0, string.Format("出荷日変更／注文番号：{0}／問い合わせ番号：{1}／変更後出荷日：{2}",
+                    Database.GetInstance.PutLog(LogKbn.Info, string.Format("出荷日変更／注文番号：{0}／問い合わせ番号：{1}／変更後出荷日：{2}",
                     orderList[i][0], orderList[i][1], ShipDate), null, 17);
                 }
 

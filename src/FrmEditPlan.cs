@@ -268,19 +268,19 @@ namespace App
                     // null when T_PRINT holds no row for the order, and the log text then ends
                     // with an empty number.
                     string delvno = this.UpdateDelvNoSearch(orderno);
-                    Database.GetInstance.PutLog(0, "出荷報告更新／注文番号：" + orderno + "／問い合わせ番号：" + delvno, null, 14);
+                    Database.GetInstance.PutLog(LogKbn.Info, "出荷報告更新／注文番号：" + orderno + "／問い合わせ番号：" + delvno, null, 14);
                     this.Notice("MSG_I_02202");
                 }
                 else
                 {
-                    Database.GetInstance.PutLog(0, "出荷報告登録／注文番号：" + orderno, null, 15);
+                    Database.GetInstance.PutLog(LogKbn.Info, "出荷報告登録／注文番号：" + orderno, null, 15);
                     this.Notice("MSG_I_02201");
                 }
             }
             catch (Exception ex)
             {
                 // ログ出力
-                Logger.Output(1, ex);
+                Logger.Output(LogKbn.Error, ex);
 
                 // 通知
                 this.Notice(UpdateOr ? "MSG_I_02202" : "MSG_I_02201");

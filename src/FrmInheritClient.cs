@@ -175,7 +175,7 @@ namespace App
                 // failure does not overwrite the notice bar every tick.
                 if (ex.Message.Contains("Exception while"))
                 {
-                    Logger.Output(1, ex);
+                    Logger.Output(LogKbn.Error, ex);
                 }
                 else
                 {
@@ -331,7 +331,7 @@ namespace App
         /// <param name="ex">例外</param>
         protected void Notice(Exception ex)
         {
-            Logger.Output(1, ex);
+            Logger.Output(LogKbn.Error, ex);
             Notice("MSG_E_99999", ex.Message);
         }
 
@@ -399,7 +399,7 @@ namespace App
 
             //お知らせ初期化
             this.NoticeTime = DateTime.Now;
-            Logger.Output(0, msg);
+            Logger.Output(LogKbn.Info, msg);
         }
 
         /// <summary>

@@ -63,7 +63,7 @@ namespace App
             {
                 // Errors are only logged, so a bad Tag or Text can never stop the timer or the
                 // startup.
-                Logger.Output(1, ex);
+                Logger.Output(LogKbn.Error, ex);
             }
         }
 
@@ -148,7 +148,7 @@ namespace App
                 }
                 catch (Exception e)
                 {
-                    Logger.Output(1, e);
+                    Logger.Output(LogKbn.Error, e);
                     // The post-increment makes failures one to four sleep and retry, and the fifth
                     // failure throws. That gives at most five attempts with four 3-second waits,
                     // about 12 seconds plus each connect timeout.
@@ -226,7 +226,7 @@ namespace App
             {
                 // A failure on one master is logged and stops the masters after it, but it does
                 // not stop startup.
-                Logger.Output(1, e);
+                Logger.Output(LogKbn.Error, e);
             }
 
         }

@@ -221,7 +221,7 @@ namespace App
             {
                 // Formatting errors are only logged, so a bad cell value never interrupts
                 // painting.
-                Logger.Output(1, ex);
+                Logger.Output(LogKbn.Error, ex);
             }
         }
 
@@ -252,7 +252,7 @@ namespace App
             }
             catch (Exception ex)
             {
-                Logger.Output(1, ex);
+                Logger.Output(LogKbn.Error, ex);
             }
         }
 
@@ -372,7 +372,7 @@ namespace App
                             line = "全て";
                         }
 
-                        Database.GetInstance.PutLog(0, string.Format("出荷日変更／工程区分：{0}／ライン：{1}／変更後出荷日：{2}",
+                        Database.GetInstance.PutLog(LogKbn.Info, string.Format("出荷日変更／工程区分：{0}／ライン：{1}／変更後出荷日：{2}",
                             proc, line, string.Format("{0:yyyy/MM/dd}", frm.SelectDate)));
 
                         Notice("MSG_I_00101", string.Format("{0:MM/dd}", frm.SelectDate), proc, line);
@@ -444,7 +444,7 @@ namespace App
 
                         // The raw SelectShipCo string is logged in brackets next to the names, so
                         // the exact per-position value is kept.
-                        Database.GetInstance.PutLog(0, string.Format("配送会社変更／工程区分：{0}／ライン：{1}／配送会社：{2}({3})",
+                        Database.GetInstance.PutLog(LogKbn.Info, string.Format("配送会社変更／工程区分：{0}／ライン：{1}／配送会社：{2}({3})",
                             proc, line, shipNm, frm.SelectShipCo));
                     }
                 }

@@ -188,7 +188,7 @@ namespace App
                 DeleteDelvNo(shipCd, seqCnt);
 
                 // 履歴テーブル書込処理
-                Database.GetInstance.PutLog(0, string.Format("伝票番号削除／配送会社：{0}／{1}～{2}", ShipCd.GetShipNm(shipCd), startVal, endVal));
+                Database.GetInstance.PutLog(LogKbn.Info, string.Format("伝票番号削除／配送会社：{0}／{1}～{2}", ShipCd.GetShipNm(shipCd), startVal, endVal));
 
                 // トランザクションコミット
                 Database.GetInstance.Commit();

@@ -129,13 +129,13 @@ namespace App
                 {
                     // 更新
                     this.DelvNoUpdate(intShipCd);
-                    database.PutLog(0, string.Format("伝票番号更新／配送会社：{0}／{1}～{2}", ShipCd.GetShipNm(intShipCd), this.txtDelvNoFrom.Text, this.txtDelvNoTo.Text));
+                    database.PutLog(LogKbn.Info, string.Format("伝票番号更新／配送会社：{0}／{1}～{2}", ShipCd.GetShipNm(intShipCd), this.txtDelvNoFrom.Text, this.txtDelvNoTo.Text));
                 }
                 else
                 {
                     // 新規
                     this.DelvNoAdd(intShipCd);
-                    database.PutLog(0, string.Format("伝票番号登録／配送会社：{0}／{1}～{2}", ShipCd.GetShipNm(intShipCd), this.txtDelvNoFrom.Text, this.txtDelvNoTo.Text));
+                    database.PutLog(LogKbn.Info, string.Format("伝票番号登録／配送会社：{0}／{1}～{2}", ShipCd.GetShipNm(intShipCd), this.txtDelvNoFrom.Text, this.txtDelvNoTo.Text));
                 }
 
                 database.Commit();

@@ -289,7 +289,7 @@ namespace App
                 // SQLを発行
                 Database.GetInstance.Execute(sbCol, bind);
                 // ログ出力
-                Database.GetInstance.PutLog(0, string.Format("ラインマスタ削除／工程区分：{0}／ラインNo：{1}", this.dgvData.CurrentRow.Cells[this.colProcNm.Index].Value.ToString(), this.dgvData.CurrentRow.Cells[this.colLineNo.Index].Value.ToString()));
+                Database.GetInstance.PutLog(LogKbn.Info, string.Format("ラインマスタ削除／工程区分：{0}／ラインNo：{1}", this.dgvData.CurrentRow.Cells[this.colProcNm.Index].Value.ToString(), this.dgvData.CurrentRow.Cells[this.colLineNo.Index].Value.ToString()));
                 // The delete and its log entry are committed together, so the log never records a
                 // delete that was rolled back.
                 Database.GetInstance.Commit();

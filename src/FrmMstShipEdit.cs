@@ -180,7 +180,7 @@ namespace App
                 string ShipNm = App.ShipCd.GetShipNm(ShipCd);
                 // The log takes the name from App.ShipCd.GetShipNm, not from txtShipNm, and
                 // records the entered text exactly as typed.
-                Database.GetInstance.PutLog(0, string.Format("配送会社マスタ更新／配送会社名：{0}／ピーク日次設定値：{1}",
+                Database.GetInstance.PutLog(LogKbn.Info, string.Format("配送会社マスタ更新／配送会社名：{0}／ピーク日次設定値：{1}",
                     ShipNm, txtPeekDailySetVal.Text));
             }
             else
@@ -198,7 +198,7 @@ namespace App
                 Database.GetInstance.Execute(sql, param, true);
 
                 // ログ出力
-                Database.GetInstance.PutLog(0, string.Format("配送会社マスタ登録／配送会社名：{0}／ピーク日次設定値：{1}",
+                Database.GetInstance.PutLog(LogKbn.Info, string.Format("配送会社マスタ登録／配送会社名：{0}／ピーク日次設定値：{1}",
                     txtShipNm.Text, txtPeekDailySetVal.Text));
             }
 

@@ -197,7 +197,7 @@ namespace App
             {
 
                 // ログを出力する
-                Database.GetInstance.PutLog(0, string.Format("ファイル取込開始({0})", fileNameOnly));
+                Database.GetInstance.PutLog(LogKbn.Info, string.Format("ファイル取込開始({0})", fileNameOnly));
 
                 // 取込処理を実行する
                 int result;

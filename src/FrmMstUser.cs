@@ -311,7 +311,7 @@ namespace App
                 Database.GetInstance.Execute(sqlStatement, bindParams, true);
 
                 // 変更履歴にログを記録します。
-                Database.GetInstance.PutLog(0, string.Format("ユーザマスタ削除／ユーザID：{0}", this.dgvData.CurrentRow.Cells[this.colUserId.Index].Value));
+                Database.GetInstance.PutLog(LogKbn.Info, string.Format("ユーザマスタ削除／ユーザID：{0}", this.dgvData.CurrentRow.Cells[this.colUserId.Index].Value));
 
                 // *****************************
                 // トランザクションをコミットします。

@@ -85,7 +85,7 @@ namespace App
             }));
 
             // システムログを挿入する
-            Database.GetInstance.PutLog(0, $"管理PCを終了しました。");
+            Database.GetInstance.PutLog(LogKbn.Info, $"管理PCを終了しました。");
 
             // The user fields are cleared after the shutdown log is written, so the log call runs
             // while they are still set.
@@ -147,7 +147,7 @@ namespace App
             Session.GetInstance.UserInfo = Util.ConvertToModel<UserEntity>(user);
 
             // システムログを挿入する
-            Database.GetInstance.PutLog(0, $"{Session.GetInstance.UserInfo.UserNm}がログインしました。");
+            Database.GetInstance.PutLog(LogKbn.Info, $"{Session.GetInstance.UserInfo.UserNm}がログインしました。");
 
             // メニュー画面に遷移する
             AppContext.GetInstance.Transition(new FrmMenu(), null);

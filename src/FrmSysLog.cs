@@ -128,7 +128,7 @@ namespace App
 			} catch (Exception ex) {
 				// Formatting errors are only logged so a bad cell never raises a notice for every
 				// repaint.
-				Logger.Output(1, ex);
+				Logger.Output(LogKbn.Error, ex);
 			}
 		}
 

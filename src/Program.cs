@@ -44,10 +44,10 @@ namespace App
             Logger.Initialize();
 
             // 起動ログを出力
-            Logger.Output(0, "★★★アプリケーション起動★★★");
+            Logger.Output(LogKbn.Info, "★★★アプリケーション起動★★★");
             // The loaded settings are logged first so that every run records the configuration it
             // started with.
-            Logger.Output(0, string.Format("設定値\r\n{0}", Config.GetInstance.GetXml()));
+            Logger.Output(LogKbn.Info, string.Format("設定値\r\n{0}", Config.GetInstance.GetXml()));
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
