@@ -702,16 +702,16 @@ namespace App {
             foreach (int shipCd in SendOrders) {
                 // Carrier codes 1–4 have their own file names; any other code is named by its number.
                 switch (shipCd) {
-                    case 1:
+                    case ShipCd.Yamato:
                         sfile = string.Format("pririza_result_YAMATO.csv");
                         break;
-                    case 2:
+                    case ShipCd.Jp:
                         sfile = string.Format("pririza_result_JP.csv");
                         break;
-                    case 3:
+                    case ShipCd.Sagawa:
                         sfile = string.Format("pririza_result_SBS.csv");
                         break;
-                    case 4:
+                    case ShipCd.Seino:
                         sfile = string.Format("pririza_result_SEINO.csv");
                         break;
                     default:

@@ -682,19 +682,19 @@ namespace App
 
                 //配送会社ごとに配列に追加
                 switch (Util.GetInt(this.dgvData.Rows[i].Cells[this.colShipCd.Index].Value)) {
-                    case 1:  // ﾔﾏﾄ配送
+                    case ShipCd.Yamato:  // ﾔﾏﾄ配送
                         // 情報保持
                         caseInfoData.YAMATO.Add(caseInfo);
                         break;
-                    case 2:  // 郵便局配送
+                    case ShipCd.Jp:  // 郵便局配送
                         // 情報保持
                         caseInfoData.JP.Add(caseInfo);
                         break;
-                    case 3:  // SBS配送
+                    case ShipCd.Sagawa:  // SBS配送
                         // 情報保持
                         caseInfoData.SBS.Add(caseInfo);
                         break;
-                    case 4:  // 西濃配送
+                    case ShipCd.Seino:  // 西濃配送
                         // 情報保持
                         caseInfoData.SEINO.Add(caseInfo);
                         break; 
@@ -1238,15 +1238,15 @@ namespace App
             // them.
             switch (Util.GetInt(dt["SHIP_CD"].ToString()))
             {
-                case 1: //ﾔﾏﾄ配送
+                case ShipCd.Yamato: //ﾔﾏﾄ配送
                     //発店コード
                     this.txtStartCd.Text = Session.GetInstance.SystemInfo.YmStartCd;
                     break;
-                case 2: //郵便局配送
+                case ShipCd.Jp: //郵便局配送
                     break;
-                case 3: // SBSドア
+                case ShipCd.Sagawa: // SBSドア
                     break;
-                case 4: //西濃配送
+                case ShipCd.Seino: //西濃配送
                         //発店コード
                     this.txtStartCd.Text = Session.GetInstance.SystemInfo.SnStartCd;
                     //受付店
@@ -1265,19 +1265,19 @@ namespace App
             {
                 // Checking a button that is already checked raises no event, so when the carrier
                 // is unchanged the loaded item name and return fields are kept.
-                case 1://ﾔﾏﾄ配送
+                case ShipCd.Yamato://ﾔﾏﾄ配送
                     this.rdoShip01.Checked =  true;
                     // The Yamato branch of DispEnabledItem clears the item name, which Yamato keeps.
                     this.txtItemNm.Text = dt["ITEM_NM"].ToString();
                     break;
-                case 2://郵便局
+                case ShipCd.Jp://郵便局
                     //郵便局
                     this.rdoShip02.Checked = true;
                     break;
-                case 3:// SBSドア
+                case ShipCd.Sagawa:// SBSドア
                     this.rdoShip03.Checked = true;
                     break;
-                case 4://西濃
+                case ShipCd.Seino://西濃
                     this.rdoShip04.Checked = true;
                     break;
             }

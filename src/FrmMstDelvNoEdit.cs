@@ -310,16 +310,16 @@ namespace App
 
             switch (shipCd)
             {
-                case 1:
+                case ShipCd.Yamato:
                     seqName = "delv_no_seq_yamato";
                     break;
-                case 2:
+                case ShipCd.Jp:
                     seqName = "delv_no_seq_jp";
                     break;
-                case 3:
+                case ShipCd.Sagawa:
                     seqName = "delv_no_seq_sbs";
                     break;
-                case 4:
+                case ShipCd.Seino:
                     seqName = "delv_no_seq_seino";
                     break;
                 // Carrier codes other than 1 to 4 have no sequence prefix, so no overlap is
@@ -392,16 +392,16 @@ namespace App
             bindParams.Clear();
             switch (this.ShipCdVal)
             {
-                case 1:
+                case ShipCd.Yamato:
                     seqName = "delv_no_seq_yamato";
                     break;
-                case 2:
+                case ShipCd.Jp:
                     seqName = "delv_no_seq_jp";
                     break;
-                case 3:
+                case ShipCd.Sagawa:
                     seqName = "delv_no_seq_sbs";
                     break;
-                case 4:
+                case ShipCd.Seino:
                     seqName = "delv_no_seq_seino";
                     break;
             }
@@ -421,16 +421,16 @@ namespace App
 
                 switch (this.ShipCdVal)
                 {
-                    case 1:
+                    case ShipCd.Yamato:
                         rdoShip01.Checked = true;
                         break;
-                    case 2:
+                    case ShipCd.Jp:
                         rdoShip02.Checked = true;
                         break;
-                    case 3:
+                    case ShipCd.Sagawa:
                         rdoShip03.Checked = true;
                         break;
-                    case 4:
+                    case ShipCd.Seino:
                         rdoShip04.Checked = true;
                         break;
                 }

@@ -165,16 +165,16 @@ namespace App
                     // Only values 1 to 4 tick a box; any other digit is ignored.
                     switch (Util.GetInt(shipValues[i]))
                     {
-                        case 1:
+                        case ShipCd.Yamato:
                             this.chk01.Checked = true;
                             break;
-                        case 2:
+                        case ShipCd.Jp:
                             this.chk02.Checked = true;
                             break;
-                        case 3:
+                        case ShipCd.Sagawa:
                             this.chk03.Checked = true;
                             break;
-                        case 4:
+                        case ShipCd.Seino:
                             this.chk04.Checked = true;
                             break;
                     }
