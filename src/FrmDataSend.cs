@@ -250,17 +250,17 @@ namespace App
       if (this.pnlSendSt.GetValue() == "0")
       {
         whe.Append(" AND SEND_ST = :p3");
-        prms.Append("p3", DbParameterType.Numeric, 0);
+        prms.Append("p3", DbParameterType.Numeric, (int)T_Print.SendSt.NotSend);
       }
       else if (this.pnlSendSt.GetValue() == "1")
       {
         whe.Append(" AND SEND_ST = :p3");
-        prms.Append("p3", DbParameterType.Numeric, 1);
+        prms.Append("p3", DbParameterType.Numeric, (int)T_Print.SendSt.Send);
       }
       else
       {
         whe.Append(" AND SEND_ST = :p3");
-        prms.Append("p3", DbParameterType.Numeric, 2);
+        prms.Append("p3", DbParameterType.Numeric, (int)T_Print.SendSt.TmpSend);
       }
 
       if (this.cmbProc.SelectedIndex > 0)

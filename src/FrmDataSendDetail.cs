@@ -258,13 +258,13 @@ namespace App
             {
                 // 未
                 sbWhere.Append(" AND A.SEND_ST = :p5");
-                paramList.Append("p5", DbParameterType.Numeric, 0);
+                paramList.Append("p5", DbParameterType.Numeric, (int)T_Print.SendSt.NotSend);
             }
             else
             {
                 // 済
                 sbWhere.Append(" AND A.SEND_ST = :p5");
-                paramList.Append("p5", DbParameterType.Numeric, 1);
+                paramList.Append("p5", DbParameterType.Numeric, (int)T_Print.SendSt.Send);
             }
 
             // 配送会社

@@ -248,10 +248,10 @@ namespace App {
             // searches for sent rows.
             if (pnlSendSt.GetValue() == "0") {
                 swhere.Append(" AND RK_SEND_ST = :p3");
-                aryParam.Append("p3", DbParameterType.Integer, 0);
+                aryParam.Append("p3", DbParameterType.Integer, (int)T_Print.SendStPririza.NotSend);
             } else {
                 swhere.Append(" AND RK_SEND_ST = :p3");
-                aryParam.Append("p3", DbParameterType.Integer, 1);
+                aryParam.Append("p3", DbParameterType.Integer, (int)T_Print.SendStPririza.Send);
             }
             if (cmbProc.SelectedIndex > 0) {
                 swhere.Append(" AND PROC_NO = :PROC_NO");

@@ -1094,8 +1094,8 @@ namespace App
             prm.Append("USER_NM", DbParameterType.VarChar, this.txtUserNm.Text);
             prm.Append("CASE_INFO", DbParameterType.JsonB, caseInfo);
             prm.Append("WORK_ST", DbParameterType.Integer, 0);
-            prm.Append("SEND_ST" ,DbParameterType.Integer, 0);
-            prm.Append("RK_SEND_ST", DbParameterType.Integer, 0);
+            prm.Append("SEND_ST" ,DbParameterType.Integer, (int)T_Print.SendSt.NotSend);
+            prm.Append("RK_SEND_ST", DbParameterType.Integer, (int)T_Print.SendStPririza.NotSend);
             prm.Append("PROC_NO", DbParameterType.Integer, 0);
             prm.Append("LINE_NO", DbParameterType.Integer, 0);
             // The author columns receive the process name from Util.GetProcessName.

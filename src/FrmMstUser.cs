@@ -383,7 +383,7 @@ namespace App
             if (dt.Rows.Count > 0)
             {
                 // 削除対象ユーザが管理者権限を有しているかチェックします。
-                if (Util.GetInt(dt.Rows[0]["USER_DV"]) == 1)
+                if (Util.GetInt(dt.Rows[0]["USER_DV"]) == UserDv.Admin)
                 {
                     // ユーザテーブルから管理者権限のユーザを取得します。
                     sqlStatement.Clear();
@@ -393,7 +393,7 @@ namespace App
                     sqlStatement.Append("  FROM M_USER");
                     sqlStatement.Append(" WHERE USER_DV = :p1");
                     bindParams.Clear();
-                    bindParams.Append("p1", DbParameterType.String, 1);
+                    bindParams.Append("p1", DbParameterType.String, UserDv.Admin);
 
                     // SQLを実行し取得します。
                     DataTable dt2 = Database.GetInstance.ExecuteGetReader(sqlStatement, bindParams, true);
