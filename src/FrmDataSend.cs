@@ -152,7 +152,7 @@ namespace App
 
             DataGridViewCheckBoxCell chk = this.dgvData.CurrentCell as DataGridViewCheckBoxCell;
             // A null value counts as unchecked, so the first click checks the box.
-            bool check = (chk.Value == null) ? true : (bool)chk.Value ? false : true;
+            bool check = chk.Value == null || !(bool)chk.Value;
             chk.Value = check;
             this.dgvData.RefreshEdit();
           }

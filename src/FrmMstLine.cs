@@ -141,7 +141,7 @@ namespace App
             sbCol.Append(" , L.LINE_NO");
 
             // グリッドビューにデータを設定
-            this.dgvData.SetDataSource(Database.GetInstance.ExecuteGetReader((object)sbCol, bind), true);
+            this.dgvData.SetDataSource(Database.GetInstance.ExecuteGetReader(sbCol, bind), true);
 
             // 検索結果判定
             if (this.dgvData.Rows.Count == 0)

@@ -477,13 +477,11 @@ namespace App
             {
                 // 参照ボタンのテキストボックスから、表示するフォルダを設定する。
                 System.Windows.Forms.Button btn = (System.Windows.Forms.Button)sender;
-                var repbtn = "btn";
-                var reptxt = "txt";
                 // The browse button's name with every "btn" replaced by "txt" must equal its text
                 // box's name, so btnYmSendFolder pairs with txtYmSendFolder. Renaming either
                 // control without the other makes the lookup find nothing, and the click then does
                 // nothing at all, with no message.
-                var txtNm = btn.Name.Replace(repbtn, reptxt);
+                var txtNm = btn.Name.Replace("btn", "txt");
                 // The search is recursive (true) because the text boxes sit inside tab pages and
                 // group boxes, not directly on the form. If more than one control matched, only
                 // the first would be used.
@@ -534,12 +532,10 @@ namespace App
             {
                 // 参照ボタンのテキストボックスから、表示するフォルダを設定する。
                 System.Windows.Forms.Button btn = (System.Windows.Forms.Button)sender;
-                var repbtn = "btn";
-                var reptxt = "txt";
                 // This uses the same name rule as BrowseFolder: the button's name with "btn"
                 // changed to "txt" must match its text box. Unlike BrowseFolder, no button is
                 // wired to this handler in LoadingInitialize.
-                var txtNm = btn.Name.Replace(repbtn, reptxt);
+                var txtNm = btn.Name.Replace("btn", "txt");
                 Control[] find = this.Controls.Find(txtNm, true);
                 if (find.Length != 0)
                 {
