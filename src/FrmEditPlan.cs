@@ -16,7 +16,7 @@ namespace App
         /// True only after a search found the order in T_ORDER; it switches Save between
         /// delete-then-insert and a plain insert and skips the duplicate check in ValidateChk.
         /// </summary>
-        private bool UpdateOr = false;
+        private bool IsUpdate = false;
 
         /// <summary>
         /// コンストラクタ
@@ -52,7 +52,7 @@ namespace App
             rdoShip04.CheckedChanged += this.SearchStatusChanged;
             // A changed order number is no longer the order that was searched, so Save treats it
             // as a new order again.
-            txtOrderNo.TextChanged += (sender, e) => UpdateOr = false;
+            txtOrderNo.TextChanged += (sender, e) => IsUpdate = false;
 
             // Runs once at load so the fields match the carrier checked in the designer before any
             // change event fires.
@@ -142,13 +142,13 @@ namespace App
 
                     // From here Save treats the screen as an edit of this order, until the order
                     // number text is changed.
-                    UpdateOr = true;
+                    IsUpdate = true;
                 }
                 else
                 {
                     // A failed search drops back to insert mode so Save does not try to delete a
                     // row that was not found.
-                    UpdateOr = false;
+                    IsUpdate = false;
 
                     // 対象件数なしの場合
                     this.Notice("MSG_W_90001");     // この明細は編集できません。
@@ -234,7 +234,7 @@ namespace App
             {
                 // An update is a delete followed by a fresh insert in the same transaction, so a
                 // failure in either step rolls back both and the original row survives.
-                if (UpdateOr)
+                if (IsUpdate)
                 {
                     // 削除
                     this.DeleteOrder(); 
@@ -262,7 +262,7 @@ namespace App
                 // Logging runs outside the transaction on purpose: a failure here is only written
                 // to the local log, the save stays committed, and the user still gets the success
                 // message.
-                if (UpdateOr)
+                if (IsUpdate)
                 {
                     // The lookup runs after commit, so it sees the row just written; it returns
                     // null when T_PRINT holds no row for the order, and the log text then ends
@@ -283,7 +283,7 @@ namespace App
                 Logger.Output(LogKbn.Error, ex);
 
                 // 通知
-                this.Notice(UpdateOr ? "MSG_I_02202" : "MSG_I_02201");
+                this.Notice(IsUpdate ? "MSG_I_02202" : "MSG_I_02201");
             }
         }
 
@@ -308,7 +308,7 @@ namespace App
         private Boolean ValidateChk()
         {
             // バリデーションチェック
-            if (!UpdateOr)
+            if (!IsUpdate)
             {
                 // Only new orders need this; in edit mode the number came from the search.
                 if (this.txtOrderNo.Text.Length == 0)
@@ -319,7 +319,7 @@ namespace App
                     return false;
                 }
                 
-                if (!UpdateOr)
+                if (!IsUpdate)
                 {
                     // A new order may not reuse an existing number; the user must search it first
                     // so Save replaces it instead of inserting a duplicate.
@@ -574,7 +574,7 @@ namespace App
 
             // Returning the confirmation result means cancelling the dialog aborts the save just
             // as a failed check does.
-            if (UpdateOr)
+            if (IsUpdate)
             {
                 // 実行確認メッセージ表示
                 return this.MsgBox("MSG_A_02202");  // ''{0}''を変更してもよろしいですか？

@@ -132,16 +132,16 @@ namespace App
         protected override void EnterKeyDown()
         {
             // メニュー番号
-            string num = txtMenuNo.Text;
+            string menuNo = txtMenuNo.Text;
             // Empty input does nothing, so pressing Enter on a blank box leaves the menu
             // unchanged.
-            if (num.Length == 0)
+            if (menuNo.Length == 0)
             {
                 // 入力無しの場合は終了する
                 return;
             }
             // メニュー番号に一致する個別メニューボタンを取得する
-            var button = this.FindButton(string.Format("btnM{0}", num.PadLeft(2, '0')));
+            var button = this.FindButton(string.Format("btnM{0}", menuNo.PadLeft(2, '0')));
             // An unknown number, such as 99, finds no button. Focus returns to the box with its
             // text selected so the next number overwrites it.
             if (button != null)
@@ -607,24 +607,24 @@ namespace App
         private ButtonEx[] GetAllButtonEx(System.Windows.Forms.Control top)
         {
             // 個別件数を取得する
-            var array = new ArrayList();
+            var buttons = new ArrayList();
 
             // 配下の検索対象オブジェクトを再帰検索する
-            foreach (var obj in top.Controls)
+            foreach (var control in top.Controls)
             {
                 // ButtonEx controls are not searched for children. Every other control is recursed
                 // into, so buttons nested in panels are found.
-                if (obj is ButtonEx)
+                if (control is ButtonEx)
                 {
                     // 検索対象の個別メニューボタンを取得した場合
-                    array.Add(obj);
+                    buttons.Add(control);
                     continue;
                 }
                 // 配下の検索対象オブジェクトを再帰検索した個別メニューボタンから取得する
-                array.AddRange(GetAllButtonEx(obj as System.Windows.Forms.Control));
+                buttons.AddRange(GetAllButtonEx(control as System.Windows.Forms.Control));
             }
             // 配下の個別メニューボタンを一覧型で返す
-            return (ButtonEx[])array.ToArray(typeof(ButtonEx));
+            return (ButtonEx[])buttons.ToArray(typeof(ButtonEx));
         }
         #endregion
 
