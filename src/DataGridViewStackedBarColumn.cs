@@ -5,12 +5,12 @@ using System.Windows.Forms;
 namespace App
 {
     /// <summary>
-    /// 値（Mimimum～Maximumの割合）を横棒で表示する列
+    /// 値（Minimum～Maximumの割合）を横棒で表示する列
     /// </summary>
     public class DataGridViewStackedBarColumn : DataGridViewColumn
     {
         /// <summary>最小値</summary>
-        public decimal Mimimum { get; set; }
+        public decimal Minimum { get; set; }
         /// <summary>最大値</summary>
         public decimal Maximum { get; set; } = 100;
 
@@ -37,8 +37,8 @@ namespace App
                 base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, string.Empty, errorText, cellStyle, advancedBorderStyle,
                     paintParts & ~DataGridViewPaintParts.ContentForeground);
                 var column = (DataGridViewStackedBarColumn)OwningColumn;
-                decimal range = column.Maximum - column.Mimimum;
-                decimal rate = range <= 0 ? 0 : Math.Max(0, Math.Min(1, (Util.GetLng(value) - column.Mimimum) / range));
+                decimal range = column.Maximum - column.Minimum;
+                decimal rate = range <= 0 ? 0 : Math.Max(0, Math.Min(1, (Util.GetLng(value) - column.Minimum) / range));
                 var bar = new Rectangle(cellBounds.X + 2, cellBounds.Y + 4, (int)((cellBounds.Width - 5) * rate), cellBounds.Height - 9);
                 using (var brush = new SolidBrush(rate >= 0.9m ? Color.IndianRed : Color.SteelBlue))
                 {

@@ -405,7 +405,7 @@ namespace App
         /// <summary>
         /// Web APIのアクセストークンを取得し、SystemInfo.ApiAccessTokenに設定します（OAuth2のパスワード付与）。
         /// </summary>
-        public async Task RefleshAccessToken()
+        public async Task RefreshAccessToken()
         {
             SystemInfo sys = Session.GetInstance.SystemInfo;
             var form = new FormUrlEncodedContent(new Dictionary<string, string>

@@ -466,7 +466,7 @@ namespace App {
         public async Task SendExec() {
             // The access token is refreshed before the URL and the token are read, so every
             // request in this run uses the refreshed token.
-            await Database.GetInstance.RefleshAccessToken();
+            await Database.GetInstance.RefreshAccessToken();
             string url = $"{Session.GetInstance.SystemInfo.ApiServer}{Session.GetInstance.SystemInfo.ApiPutOrder}";
 
             string shipDate01 = string.Empty;

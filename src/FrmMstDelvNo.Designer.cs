@@ -244,7 +244,7 @@ namespace App
             this.colUsedGraph.DataPropertyName = "USED_VAL";
             this.colUsedGraph.HeaderText = "使用状況";
             this.colUsedGraph.Maximum = ((long)(100));
-            this.colUsedGraph.Mimimum = ((long)(0));
+            this.colUsedGraph.Minimum = ((long)(0));
             this.colUsedGraph.Name = "colUsedGraph";
             // 
             // colShipCd
